@@ -1,3 +1,4 @@
 // Runs one short example per library, each against the stand-in host in stubs/.
+DatabaseExample.Run();
 TimesSquareExample.Run();
 System.Console.WriteLine("examples done");

@@ -1,11 +1,37 @@
-// Stands in for the Java side of java.util: the one list class and the one map class that cross the bridge
-// (java.util.List/Map values arrive as these), Date and Calendar.
+// Stands in for the Java side of java.util: the Collection, List and Map interfaces with the one list class and
+// the one map class that cross the bridge (ArrayList, HashMap), Date and Calendar.
 using System;
 using System.Collections.Generic;
 
 namespace java.util
 {
-	public class ArrayList : List<object?>
+	public interface Collection : System.Collections.IEnumerable
+	{
+		int size ();
+		bool isEmpty ();
+		bool contains (object? item);
+		bool add (object? item);
+	}
+
+	public interface List : Collection
+	{
+		object? get (int index);
+		object? set (int index, object? item);
+		object? remove (int index);
+	}
+
+	public interface Map
+	{
+		int size ();
+		bool isEmpty ();
+		bool containsKey (object key);
+		object? get (object key);
+		object? put (object key, object? value);
+		object? remove (object key);
+		ArrayList keySet ();
+	}
+
+	public class ArrayList : List<object?>, List
 	{
 		public ArrayList () {}
 		public ArrayList (IEnumerable<object?> items) : base (items) {}
@@ -39,7 +65,7 @@ namespace java.util
 		}
 	}
 
-	public class HashMap : Dictionary<object, object?>
+	public class HashMap : Dictionary<object, object?>, Map
 	{
 		public HashMap () {}
 		public HashMap (IDictionary<object, object?> map) : base (map) {}
