@@ -66,7 +66,7 @@ namespace Java.Lang
 
 		IntPtr handle;
 
-		public Throwable (IntPtr javaReference, JniHandleOwnership transfer)
+		protected Throwable (IntPtr javaReference, JniHandleOwnership transfer)
 		{
 			SetHandle (javaReference, transfer);
 		}
@@ -101,25 +101,25 @@ namespace Java.Lang
 	[Register ("java/lang/Exception", DoNotGenerateAcw=true)]
 	public class Exception : Throwable
 	{
-		public Exception (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		protected Exception (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}
 
 	[Register ("java/lang/RuntimeException", DoNotGenerateAcw=true)]
 	public class RuntimeException : Exception
 	{
-		public RuntimeException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		protected RuntimeException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}
 
 	[Register ("java/lang/IllegalArgumentException", DoNotGenerateAcw=true)]
 	public class IllegalArgumentException : RuntimeException
 	{
-		public IllegalArgumentException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		protected IllegalArgumentException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}
 
 	[Register ("java/lang/IllegalStateException", DoNotGenerateAcw=true)]
 	public class IllegalStateException : RuntimeException
 	{
-		public IllegalStateException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		protected IllegalStateException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}
 
 	[Register ("java/lang/Boolean", DoNotGenerateAcw=true)]

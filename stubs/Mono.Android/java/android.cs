@@ -1,5 +1,5 @@
-// Stands in for the Java side of the Android framework classes the parts reach: the application context and
-// its system services, Intent, Bundle, AttributeSet and the View classes (View, ViewGroup, FrameLayout,
+// Stands in for the Java side of the Android framework classes the parts reach: the application context, its
+// string resources, system services and started activities, Intent, Bundle, AttributeSet and the View classes (View, ViewGroup, FrameLayout,
 // TextView), each keeping its own state as on a device (nothing is drawn).
 using System;
 using System.Collections.Generic;
@@ -37,12 +37,26 @@ namespace android.app
 		public override android.content.Context getApplicationContext () => this;
 	}
 
-	/// <summary>The process's main thread state: it holds the one Application of the app.</summary>
+	/// <summary>The process's main thread state: it holds the one Application of the app and the intents of the
+	/// activities started so far (the screens the system would show).</summary>
 	public static class ActivityThread
 	{
 		static readonly Application application = new ();
+		static readonly java.util.ArrayList started = new ();
 
 		public static Application currentApplication () => application;
+
+		public static java.util.ArrayList getStartedActivities ()
+		{
+			lock (started)
+				return new java.util.ArrayList (started);
+		}
+
+		internal static void startActivity (android.content.Intent intent)
+		{
+			lock (started)
+				started.add (intent);
+		}
 	}
 }
 
@@ -56,6 +70,15 @@ namespace android.content
 
 		public virtual Context getApplicationContext () => android.app.ActivityThread.currentApplication ();
 		public virtual string getPackageName () => "app";
+		public virtual android.content.res.Resources getResources () => android.content.res.Resources.app;
+		public string getString (int resId) => getResources ().getString (resId);
+
+		public virtual void startActivity (Intent intent)
+		{
+			if (intent == null)
+				throw new java.lang.NullPointerException ();
+			android.app.ActivityThread.startActivity (intent);
+		}
 
 		public virtual object? getSystemService (string name)
 		{
@@ -93,6 +116,27 @@ namespace android.content
 		public android.os.Bundle? getBundleExtra (string name) => extras?.getBundle (name);
 
 		android.os.Bundle Extras => extras ??= new android.os.Bundle ();
+	}
+}
+
+namespace android.content.res
+{
+	/// <summary>The app's resources: the string table the build compiled in (addString stands for it).</summary>
+	public class Resources
+	{
+		internal static readonly Resources app = new ();
+
+		readonly System.Collections.Concurrent.ConcurrentDictionary<int, string> strings = new ();
+
+		public void addString (int id, string value) => strings [id] = value;
+
+		public string getString (int id) =>
+			strings.TryGetValue (id, out var s) ? s : throw new NotFoundException ("String resource ID #0x" + id.ToString ("x"));
+
+		public class NotFoundException : java.lang.RuntimeException
+		{
+			public NotFoundException (string message) : base (message) {}
+		}
 	}
 }
 
