@@ -96,7 +96,7 @@ namespace Android.Runtime
 
 		public static string? GetString (IntPtr value, JniHandleOwnership transfer)
 		{
-			var s = (string?) VM.Deref (value);
+			var s = VM.JavaToString (VM.Deref (value));
 			VM.Release (value, transfer);
 			return s;
 		}
@@ -105,9 +105,11 @@ namespace Android.Runtime
 			value == null || value.Handle == IntPtr.Zero ? IntPtr.Zero : VM.NewLocalRef (VM.Deref (value.Handle));
 
 		public static IntPtr FindClass (string classname) => VM.NewGlobalRef (VM.ClassFor (classname));
-		public static IntPtr GetObjectClass (IntPtr jobject) => VM.NewLocalRef (VM.ClassOf (VM.Deref (jobject)!));
+		/// <summary>A Java object's class: its CLR type (a proxy's implements the Java-side interfaces of the
+		/// managed object it stands for).</summary>
+		public static IntPtr GetObjectClass (IntPtr jobject) => VM.NewLocalRef (VM.Deref (jobject)!.GetType ());
 		public static bool IsInstanceOf (IntPtr obj, IntPtr clazz) => ((Type) VM.Deref (clazz)!).IsInstanceOfType (VM.Deref (obj));
-		public static string GetClassNameFromInstance (IntPtr jobject) => VM.JavaName (VM.ClassOf (VM.Deref (jobject)!)).Replace ('/', '.');
+		public static string GetClassNameFromInstance (IntPtr jobject) => VM.ClassNameOf (VM.Deref (jobject)!);
 
 		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => VM.IdOf (VM.Method ((Type) VM.Deref (kls)!, name, signature, false));
 		public static IntPtr GetStaticMethodID (IntPtr jclass, string name, string sig) => VM.IdOf (VM.Method ((Type) VM.Deref (jclass)!, name, sig, true));

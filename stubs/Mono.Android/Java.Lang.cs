@@ -43,7 +43,7 @@ namespace Java.Lang
 		public static T? GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject =>
 			(T?) VM.GetObject (handle, transfer, typeof (T));
 
-		public static explicit operator bool (Object value) => VM.Deref (value.Handle) is bool b ? b : throw new InvalidCastException ("Unable to convert instance of type '" + VM.JavaName (VM.ClassOf (VM.Deref (value.Handle)!)) + "' to bool.");
+		public static explicit operator bool (Object value) => VM.Deref (value.Handle) is bool b ? b : throw new InvalidCastException ("Unable to convert instance of type '" + VM.ClassNameOf (VM.Deref (value.Handle)!) + "' to bool.");
 
 		public override string? ToString () => VM.JavaToString (VM.Deref (handle));
 

@@ -77,7 +77,7 @@ namespace Jvm
 		{
 			var java = Deref (instance.Handle) ?? throw new ObjectDisposedException (instance.GetType ().Name);
 			if (JavaTypeOf (target) is { } javaType && !javaType.IsInstanceOfType (java))
-				throw new InvalidCastException ("Unable to convert instance of type '" + JavaName (ClassOf (java)) + "' to type '" + JavaName (javaType) + "'.");
+				throw new InvalidCastException ("Unable to convert instance of type '" + ClassNameOf (java) + "' to type '" + JavaName (javaType).Replace ('/', '.') + "'.");
 			return GetObject (NewLocalRef (java), JniHandleOwnership.TransferLocalRef, target)!;
 		}
 

@@ -178,10 +178,10 @@ namespace Jvm
 			return "L" + JavaName (Nullable.GetUnderlyingType (type) ?? type) + ";";
 		}
 
-		/// <summary>The class of a Java object: its CLR type (a proxy's class is that of the managed object it
-		/// stands for).</summary>
-		internal static Type ClassOf (object javaObject) =>
-			javaObject is JavaProxy p ? p.Peer.GetType () : javaObject.GetType ();
+		/// <summary>Class.getName() of a Java object's class; a proxy's is that of its managed type's
+		/// callable wrapper.</summary>
+		internal static string ClassNameOf (object javaObject) =>
+			(javaObject is JavaProxy p ? p.Peer.GetType ().FullName!.Replace ('+', '$') : JavaName (javaObject.GetType ()).Replace ('/', '.'));
 
 		internal static object Allocate (Type cls)
 		{
