@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 using System.Collections.Generic;
 
 namespace Com.TS.Mobile.Sdk
@@ -31,7 +32,7 @@ namespace Com.TS.Mobile.Sdk
 				// throws.
 				IntPtr native_value = JNIEnv.NewString (value);
 				try {
-					JNIEnv.SetStaticObjectField (class_ref, __tarsusInterfaceName_jfieldId, native_value);
+					_members.StaticFields.SetValue ("__tarsusInterfaceName.Ljava/lang/String;", new JniObjectReference (native_value));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}

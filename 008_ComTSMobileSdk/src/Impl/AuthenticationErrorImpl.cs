@@ -60,7 +60,7 @@ namespace Com.TS.Mobile.Sdk.Impl {
 			// A nonzero Handle here means this instance already wraps a Java object, so creating a
 			// second Java instance is skipped. This happens when the Java side builds a managed
 			// subclass through the (IntPtr, JniHandleOwnership) path.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (((global::Java.Lang.Throwable) this).Handle != IntPtr.Zero)
 				return;
 
 			IntPtr native__message = JNIEnv.NewString (_message);

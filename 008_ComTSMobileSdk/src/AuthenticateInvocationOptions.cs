@@ -1,0 +1,67 @@
+/*
+ * Binds the abstract Java class com/ts/mobile/sdk/AuthenticateInvocationOptions, the options of
+ * ISyvarenSDKXm.AuthenticateWithOptions.
+ */
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.TS.Mobile.Sdk {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.ts.mobile.sdk']/class[@name='AuthenticateInvocationOptions']"
+	[global::Android.Runtime.Register ("com/ts/mobile/sdk/AuthenticateInvocationOptions", DoNotGenerateAcw=true)]
+	public abstract class AuthenticateInvocationOptions : global::Com.TS.Mobile.Sdk.JourneyInvocationOptions {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/ts/mobile/sdk/AuthenticateInvocationOptions", typeof (AuthenticateInvocationOptions));
+
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected AuthenticateInvocationOptions (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+
+	[global::Android.Runtime.Register ("com/ts/mobile/sdk/AuthenticateInvocationOptions", DoNotGenerateAcw=true)]
+	internal class AuthenticateInvocationOptionsInvoker : AuthenticateInvocationOptions {
+
+		public AuthenticateInvocationOptionsInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/ts/mobile/sdk/AuthenticateInvocationOptions", typeof (AuthenticateInvocationOptionsInvoker));
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+	}
+}

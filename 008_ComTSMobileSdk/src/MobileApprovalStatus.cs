@@ -1,0 +1,109 @@
+/*
+ * Binds the Java enum com/ts/mobile/sdk/MobileApprovalStatus: the state of a mobile approval
+ * (IMobileApproval.Status).
+ */
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.TS.Mobile.Sdk {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.ts.mobile.sdk']/class[@name='MobileApprovalStatus']"
+	[global::Android.Runtime.Register ("com/ts/mobile/sdk/MobileApprovalStatus", DoNotGenerateAcw=true)]
+	public sealed class MobileApprovalStatus : global::Java.Lang.Enum {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/ts/mobile/sdk/MobileApprovalStatus", typeof (MobileApprovalStatus));
+
+		[global::Android.Runtime.Register ("Pending")]
+		public static global::Com.TS.Mobile.Sdk.MobileApprovalStatus Pending {
+			get {
+				return global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.MobileApprovalStatus> (_members.StaticFields.GetObjectValue ("Pending.Lcom/ts/mobile/sdk/MobileApprovalStatus;").Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		[global::Android.Runtime.Register ("Approved")]
+		public static global::Com.TS.Mobile.Sdk.MobileApprovalStatus Approved {
+			get {
+				return global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.MobileApprovalStatus> (_members.StaticFields.GetObjectValue ("Approved.Lcom/ts/mobile/sdk/MobileApprovalStatus;").Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		[global::Android.Runtime.Register ("Denied")]
+		public static global::Com.TS.Mobile.Sdk.MobileApprovalStatus Denied {
+			get {
+				return global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.MobileApprovalStatus> (_members.StaticFields.GetObjectValue ("Denied.Lcom/ts/mobile/sdk/MobileApprovalStatus;").Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		[global::Android.Runtime.Register ("Expired")]
+		public static global::Com.TS.Mobile.Sdk.MobileApprovalStatus Expired {
+			get {
+				return global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.MobileApprovalStatus> (_members.StaticFields.GetObjectValue ("Expired.Lcom/ts/mobile/sdk/MobileApprovalStatus;").Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		internal MobileApprovalStatus (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.ts.mobile.sdk']/class[@name='MobileApprovalStatus']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.Integer']]"
+		[global::Android.Runtime.Register ("valueOf", "(Ljava/lang/Integer;)Lcom/ts/mobile/sdk/MobileApprovalStatus;", "")]
+		public static unsafe global::Com.TS.Mobile.Sdk.MobileApprovalStatus ValueOf (global::Java.Lang.Integer enumInt)
+		{
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((enumInt == null) ? IntPtr.Zero : ((global::Java.Lang.Object) enumInt).Handle);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/Integer;)Lcom/ts/mobile/sdk/MobileApprovalStatus;", __args);
+				return global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.MobileApprovalStatus> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				GC.KeepAlive (enumInt);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.ts.mobile.sdk']/class[@name='MobileApprovalStatus']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Lcom/ts/mobile/sdk/MobileApprovalStatus;", "")]
+		public static unsafe global::Com.TS.Mobile.Sdk.MobileApprovalStatus ValueOf (string name)
+		{
+			IntPtr native_name = JNIEnv.NewString (name);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_name);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/ts/mobile/sdk/MobileApprovalStatus;", __args);
+				return global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.MobileApprovalStatus> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_name);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.ts.mobile.sdk']/class[@name='MobileApprovalStatus']/method[@name='values' and count(parameter)=0]"
+		[global::Android.Runtime.Register ("values", "()[Lcom/ts/mobile/sdk/MobileApprovalStatus;", "")]
+		public static unsafe global::Com.TS.Mobile.Sdk.MobileApprovalStatus[] Values ()
+		{
+			return (global::Com.TS.Mobile.Sdk.MobileApprovalStatus[]) JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/ts/mobile/sdk/MobileApprovalStatus;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.TS.Mobile.Sdk.MobileApprovalStatus));
+		}
+	}
+}

@@ -1,0 +1,67 @@
+/*
+ * Binds the abstract Java class com/ts/mobile/sdk/PolicyInvocationOptions, the options of
+ * ISyvarenSDKXm.InvokePolicyWithOptions.
+ */
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.TS.Mobile.Sdk {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.ts.mobile.sdk']/class[@name='PolicyInvocationOptions']"
+	[global::Android.Runtime.Register ("com/ts/mobile/sdk/PolicyInvocationOptions", DoNotGenerateAcw=true)]
+	public abstract class PolicyInvocationOptions : global::Com.TS.Mobile.Sdk.JourneyInvocationOptions {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/ts/mobile/sdk/PolicyInvocationOptions", typeof (PolicyInvocationOptions));
+
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected PolicyInvocationOptions (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+
+	[global::Android.Runtime.Register ("com/ts/mobile/sdk/PolicyInvocationOptions", DoNotGenerateAcw=true)]
+	internal class PolicyInvocationOptionsInvoker : PolicyInvocationOptions {
+
+		public PolicyInvocationOptionsInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/ts/mobile/sdk/PolicyInvocationOptions", typeof (PolicyInvocationOptionsInvoker));
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+	}
+}
