@@ -1,4 +1,5 @@
 // Runs one short example per library, each against the stand-in host in stubs/.
 DatabaseExample.Run();
 TimesSquareExample.Run();
+SyvarenExample.Run();
 System.Console.WriteLine("examples done");

@@ -16,7 +16,7 @@ namespace Syvaren.Droid
             // so both enums have to list their members in the same order; for example, native
             // ordinal 3 becomes the fourth EAuthenticationErrorCode member.
             var errorCode = isCancellingCurrentRunningControlFlow ?
-                EAuthenticationErrorCode.PolicyCancelledByUser : (EAuthenticationErrorCode)error.ErrorCode.Ordinal();
+                EAuthenticationErrorCode.CurrentRunningControlFlowCancelled : (EAuthenticationErrorCode)error.ErrorCode.Ordinal();
 
             // When the SDK gives no error data, the data is null rather than an empty string.
             return new SyvarenAuthenticationError(errorCode,

@@ -218,7 +218,7 @@ namespace Syvaren.Droid
         {
             // This call does not complete the running flow itself. The flow's awaited call fails
             // with a SyvarenException, and because IsCancellingCurrentRunningControlFlow is set
-            // during that failure, it is reported as PolicyCancelledByUser.
+            // during that failure, it is reported as CurrentRunningControlFlowCancelled.
             Com.TS.Mobile.Sdk.SyvarenSDK.Instance.CancelCurrentRunningControlFlow();
         }
 

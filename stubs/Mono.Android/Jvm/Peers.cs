@@ -3,6 +3,7 @@
 // that are not bound (callable wrappers, played by proxies), and Java-to-managed calls through a binding's
 // [Register] connectors and n_ callbacks.
 using System;
+using System.Collections;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
@@ -104,7 +105,7 @@ namespace Jvm
 		static Type? ResolveType (string name, Assembly fallback)
 		{
 			var parts = name.Split (',', 2);
-			var typeName = parts [0].Trim ();
+			var typeName = parts [0].Trim ().Replace ('/', '+');
 			if (parts.Length == 2)
 				return Assembly.Load (parts [1].Trim ()).GetType (typeName);
 			return fallback.GetType (typeName)
@@ -162,17 +163,42 @@ namespace Jvm
 
 		// ---- values -----------------------------------------------------------------------------------
 
-		/// <summary>The Java value of a managed value: a peer's Java object, or the value itself.</summary>
-		internal static object? ToJava (object? value) => value is IJavaObject peer ? Deref (peer.Handle) : value;
+		/// <summary>The Java value of a managed value: a peer's Java object, a java.util.HashMap or ArrayList
+		/// for a managed map or collection, else the value itself.</summary>
+		internal static object? ToJava (object? value) => value switch {
+			IJavaObject peer => Deref (peer.Handle),
+			string or java.util.List or java.util.Map or Array => value,
+			IDictionary map when IsManagedCollection (map) => new java.util.HashMap (map.Cast<DictionaryEntry> ().ToDictionary (e => ToJava (e.Key)!, e => ToJava (e.Value))),
+			IEnumerable items when IsManagedCollection (items) => new java.util.ArrayList (items.Cast<object?> ().Select (ToJava)),
+			_ => value,
+		};
 
-		/// <summary>The managed value of a Java value as type: a peer for Java objects of bound or peer types.</summary>
+		static bool IsManagedCollection (object value) => value.GetType ().Namespace?.StartsWith ("System") == true;
+
+		/// <summary>The managed value of a Java value as type: a peer for Java objects of bound or peer types,
+		/// a JavaList/JavaDictionary view for a Java list or map asked as a managed collection.</summary>
 		internal static object? ToManaged (object? java, Type type)
 		{
 			if (java == null)
 				return null;
+			if (CollectionView (java, type) is { } view)
+				return GetObject (NewLocalRef (java), JniHandleOwnership.TransferLocalRef, view);
 			if (typeof (IJavaObject).IsAssignableFrom (type) || (type == typeof (object) && java is not string && !java.GetType ().IsPrimitive))
 				return GetObject (NewLocalRef (java), JniHandleOwnership.TransferLocalRef, type == typeof (object) ? typeof (Java.Lang.Object) : type);
 			return Coerce (java, type);
+		}
+
+		static Type? CollectionView (object java, Type type)
+		{
+			if (type.IsInstanceOfType (java) || typeof (IJavaObject).IsAssignableFrom (type))
+				return null;
+			if (java is IDictionary && type.IsGenericType && type.GetGenericTypeDefinition () == typeof (IDictionary<,>))
+				return typeof (JavaDictionary<,>).MakeGenericType (type.GetGenericArguments ());
+			if (java is not IList)
+				return null;
+			if (type.IsGenericType && type.GetGenericTypeDefinition () is var d && (d == typeof (IList<>) || d == typeof (ICollection<>) || d == typeof (IEnumerable<>)))
+				return typeof (JavaList<>).MakeGenericType (type.GetGenericArguments ());
+			return type == typeof (IList) || type == typeof (ICollection) || type == typeof (IEnumerable) ? typeof (JavaList) : null;
 		}
 
 		// ---- managed objects seen from Java -----------------------------------------------------------
