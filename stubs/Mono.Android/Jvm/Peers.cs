@@ -10,6 +10,7 @@ using System.Linq;
 using System.Reflection;
 using System.Reflection.Emit;
 using System.Runtime.CompilerServices;
+using System.Runtime.ExceptionServices;
 using Android.Runtime;
 
 namespace Jvm
@@ -59,17 +60,20 @@ namespace Jvm
 			if (handle == IntPtr.Zero)
 				return null;
 			var java = Deref (handle)!;
-			if (PeerOf (java) is { } existing && target.IsInstanceOfType (existing)) {
-				Release (handle, transfer);
-				return existing;
-			}
-			var type = PeerType (java, target);
-			try {
-				return Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object [] { handle, transfer }, null);
-			} catch (TargetInvocationException e) when (e.InnerException != null) {
-				throw e.InnerException;
-			} catch (MissingMethodException) {
-				throw new InvalidCastException ("Unable to create an instance of '" + type + "' for Java type '" + JavaName (java.GetType ()) + "': no (IntPtr, JniHandleOwnership) constructor.");
+			lock (peers) {
+				if (PeerOf (java) is { } existing && target.IsInstanceOfType (existing)) {
+					Release (handle, transfer);
+					return existing;
+				}
+				var type = PeerType (java, target);
+				try {
+					return Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object [] { handle, transfer }, null);
+				} catch (TargetInvocationException e) when (e.InnerException != null) {
+					ExceptionDispatchInfo.Throw (e.InnerException);
+					throw;
+				} catch (MissingMethodException) {
+					throw new InvalidCastException ("Unable to create an instance of '" + type + "' for Java type '" + JavaName (java.GetType ()) + "': no (IntPtr, JniHandleOwnership) constructor.");
+				}
 			}
 		}
 
