@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -418,12 +419,31 @@ namespace Jvm
 			return e;
 		}
 
-		/// <summary>Java's String.valueOf(Object).</summary>
+		/// <summary>Java's String.valueOf(Object): toString() of a Java-side object, Java's text of a boxed
+		/// primitive.</summary>
 		public static string? JavaToString (object? value) => value switch {
 			null => null,
 			bool b => b ? "true" : "false",
-			IFormattable f => f.ToString (null, System.Globalization.CultureInfo.InvariantCulture),
+			double d => JavaDouble (d),
+			float f => JavaDouble (double.Parse (f.ToString ("R", CultureInfo.InvariantCulture), CultureInfo.InvariantCulture)),
+			IFormattable f => f.ToString (null, CultureInfo.InvariantCulture),
 			_ => value.GetType ().GetMethod ("toString", Type.EmptyTypes) is { } m ? (string?) m.Invoke (value, null) : value.ToString (),
 		};
+
+		/// <summary>Double.toString: "1.0", "0.25", "1.0E7", "1.5E-4".</summary>
+		static string JavaDouble (double d)
+		{
+			if (double.IsNaN (d))
+				return "NaN";
+			if (double.IsInfinity (d))
+				return d > 0 ? "Infinity" : "-Infinity";
+			var abs = Math.Abs (d);
+			var text = d.ToString ("R", CultureInfo.InvariantCulture);
+			if (abs == 0 || (abs >= 1e-3 && abs < 1e7))
+				return text.Contains ('.') || text.Contains ('E') ? text : text + ".0";
+			var e = d.ToString ("E16", CultureInfo.InvariantCulture).Split ('E');
+			var mantissa = double.Parse (e [0], CultureInfo.InvariantCulture).ToString ("R", CultureInfo.InvariantCulture);
+			return (mantissa.Contains ('.') ? mantissa : mantissa + ".0") + "E" + int.Parse (e [1], CultureInfo.InvariantCulture);
+		}
 	}
 }
