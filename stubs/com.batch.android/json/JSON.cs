@@ -21,7 +21,7 @@ namespace com.batch.android.json
 
         public static bool IsNumber(object value)
         {
-            return value is int || value is long || value is double || value is float || value is short || value is byte;
+            return value is int || value is long || value is double || value is float || value is short || value is sbyte;
         }
 
         public static bool? ToBoolean(object value)
@@ -101,7 +101,7 @@ namespace com.batch.android.json
                 case float f:
                     return JavaFloatingText(f.ToString("R", Invariant), f);
                 default:
-                    return value.ToString();
+                    return Jvm.VM.JavaToString(value);
             }
         }
 
