@@ -1,5 +1,6 @@
 // Runs one short example per library, each against the stand-in host in stubs/.
 DatabaseExample.Run();
+DynatraceExample.Run();
 TimesSquareExample.Run();
 SyvarenExample.Run();
 System.Console.WriteLine("examples done");
