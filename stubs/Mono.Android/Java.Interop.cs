@@ -159,7 +159,9 @@ namespace Java.Interop
 				var m = members.Member (id, JMemberKind.Instance);
 				// A managed subclass calling its base member reaches the Java implementation
 				// non-virtually, so its own override is not called again.
-				return VM.Call (m, VM.Target (self), VM.Arguments (m, parameters), nonVirtual: self.GetType () != members.ManagedPeerType);
+				var target = VM.Target (self);
+				var args = VM.Arguments (m, parameters);
+				return self.GetType () != members.ManagedPeerType ? VM.Call (m, target, args, nonVirtual: true) : VM.CallVirtual (m, target, args);
 			}
 
 			unsafe object? Nonvirtual (string id, IJavaPeerable self, JniArgumentValue* parameters)
