@@ -75,6 +75,22 @@ namespace com.batch.android
             return new java.util.HashMap(attributes);
         }
 
+        public override string ToString()
+        {
+            return toString();
+        }
+
+        /// <summary>BatchEventData{tags=[a, b], attributes={name=value, ...}}.</summary>
+        public string toString()
+        {
+            var entries = new List<string>();
+            foreach (KeyValuePair<object, object> pair in attributes)
+            {
+                entries.Add(pair.Key + "=" + (json.JSON.ToString(pair.Value) ?? "null"));
+            }
+            return "BatchEventData{tags=[" + string.Join(", ", tags) + "], attributes={" + string.Join(", ", entries) + "}}";
+        }
+
         private BatchEventData Set(string key, object value)
         {
             attributes.put(key, value);

@@ -105,6 +105,22 @@ namespace com.batch.android
             return loggerDelegate;
         }
 
+        public override string ToString()
+        {
+            return toString();
+        }
+
+        public string toString()
+        {
+            return "Config{apiKey=" + apikey
+                + ", canUseAdvancedDeviceInformation=" + json.JSON.ToString(canUseAdvancedDeviceInformation)
+                + ", canUseAdvertisingID=" + json.JSON.ToString(canUseAdvertisingID)
+                + ", canUseAndroidID=" + json.JSON.ToString(canUseAndroidID)
+                + ", canUseInstanceID=" + json.JSON.ToString(canUseInstanceID)
+                + ", shouldAutomaticallyRegisterPush=" + json.JSON.ToString(shouldAutomaticallyRegisterPush)
+                + ", loggerLevel=" + loggerLevel.name() + "}";
+        }
+
         /// <summary>Hands a log line to the delegate's method for that level when the level is logged.</summary>
         public void log(LoggerLevel level, string tag, string message, java.lang.Throwable t)
         {
