@@ -1,4 +1,5 @@
-// Stand-in for the Java class com.ts.mobile.sdk.AuthenticationError, the SDK's error: a code, a message and data.
+// Stand-in for the Java class com.ts.mobile.sdk.AuthenticationError, the SDK's error: a code, a message, data and
+// public properties.
 namespace com.ts.mobile.sdk
 {
     public abstract class AuthenticationError : java.lang.Throwable
@@ -22,5 +23,13 @@ namespace com.ts.mobile.sdk
         {
             return data;
         }
+
+        public abstract bool? getPublicBooleanProperty(AuthenticationErrorProperty property);
+
+        public abstract int? getPublicNumberProperty(AuthenticationErrorProperty property);
+
+        public abstract string getPublicStringProperty(AuthenticationErrorProperty property);
+
+        public abstract AuthenticationErrorPropertySymbol getPublicSymbolicProperty(AuthenticationErrorProperty property);
     }
 }

@@ -75,5 +75,10 @@ namespace com.ts.mobile.sdk
         {
             return valueOf(all, name);
         }
+
+        public static AuthenticationErrorCode valueOf(int? ordinal)
+        {
+            return EnumOrdinal.at(all, ordinal);
+        }
     }
 }

@@ -1,0 +1,16 @@
+// Stand-in for the Java interface com.ts.mobile.sdk.UIHandler, the app's handler the SDK tells how its control flows go.
+namespace com.ts.mobile.sdk
+{
+    public interface UIHandler
+    {
+        void controlFlowStarting(java.util.HashMap clientContext);
+
+        void startActivityIndicator(PolicyAction actionContext, java.util.HashMap clientContext);
+
+        void endActivityIndicator(PolicyAction actionContext, java.util.HashMap clientContext);
+
+        void controlFlowEnded(AuthenticationError error, java.util.HashMap clientContext);
+
+        void controlFlowCancelled(java.util.HashMap clientContext);
+    }
+}
