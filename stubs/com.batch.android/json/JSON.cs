@@ -19,6 +19,15 @@ namespace com.batch.android.json
             return d;
         }
 
+        /// <summary>Rejects a number that is NaN or infinite; other values pass.</summary>
+        public static void CheckNumber(object value)
+        {
+            if (IsNumber(value))
+            {
+                CheckDouble(Convert.ToDouble(value, Invariant));
+            }
+        }
+
         public static bool IsNumber(object value)
         {
             return value is int || value is long || value is double || value is float || value is short || value is sbyte;

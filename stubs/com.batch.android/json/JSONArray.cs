@@ -111,10 +111,7 @@ namespace com.batch.android.json
         /// <summary>Sets the value at index, padding the array with nulls up to it.</summary>
         public JSONArray put(int index, object value)
         {
-            if (JSON.IsNumber(value))
-            {
-                JSON.CheckDouble(Convert.ToDouble(value, System.Globalization.CultureInfo.InvariantCulture));
-            }
+            JSON.CheckNumber(value);
             if (index < 0)
             {
                 throw OutOfRange(index);

@@ -47,10 +47,7 @@ namespace com.batch.android.json
                 nameValuePairs.Remove(CheckName(name));
                 return this;
             }
-            if (JSON.IsNumber(value))
-            {
-                JSON.CheckDouble(System.Convert.ToDouble(value, System.Globalization.CultureInfo.InvariantCulture));
-            }
+            JSON.CheckNumber(value);
             nameValuePairs[CheckName(name)] = value;
             return this;
         }
