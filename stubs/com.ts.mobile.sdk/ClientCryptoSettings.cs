@@ -6,10 +6,10 @@ namespace com.ts.mobile.sdk
         private int? localEnrollmentKeySizeInBytes;
         private int? localEnrollmentKeyIterationCount;
 
-        public static ClientCryptoSettings create(int? localEnrollmentKeySizeInBytes)
+        public static ClientCryptoSettings create(int? keygenIterationCount)
         {
             var settings = new ClientCryptoSettings();
-            settings.localEnrollmentKeySizeInBytes = localEnrollmentKeySizeInBytes;
+            settings.localEnrollmentKeyIterationCount = keygenIterationCount;
             return settings;
         }
 
