@@ -25,13 +25,16 @@ namespace com.ts.mobile.sdk
 
     public class BindInvocationOptions : JourneyInvocationOptions
     {
+        public static string __tarsusInterfaceName = "BindInvocationOptions";
     }
 
     public class AnonymousPolicyInvocationOptions : JourneyInvocationOptions
     {
+        public static string __tarsusInterfaceName = "AnonymousPolicyInvocationOptions";
     }
 
     public class ApprovalPolicyInvocationOptions : JourneyInvocationOptions
     {
+        public static string __tarsusInterfaceName = "ApprovalPolicyInvocationOptions";
     }
 }

@@ -11,7 +11,7 @@ using com.ts.mobile.sdk.util;
 
 namespace com.ts.mobile.sdk
 {
-    public class SyvarenSDKXm
+    public partial class SyvarenSDKXm
     {
         private const string logTag = "SyvarenSDK";
         private static readonly TimeSpan roundTrip = TimeSpan.FromMilliseconds(40);
@@ -103,6 +103,7 @@ namespace com.ts.mobile.sdk
                 user.hasLoggedIn = true;
                 users[userId] = user;
                 currentUser = user;
+                bound(user);
                 return user;
             });
         }

@@ -12,5 +12,13 @@ namespace com.ts.mobile.sdk
         void controlFlowEnded(AuthenticationError error, java.util.HashMap clientContext);
 
         void controlFlowCancelled(java.util.HashMap clientContext);
+
+        UIApprovalsSession createApprovalsSession(string userId);
+
+        UIDeviceManagementSession createDeviceManagementSession(string userId);
+
+        UIAuthenticationConfigurationSession createAuthenticationConfigurationSession(string userId);
+
+        UITotpGenerationSession createTotpGenerationSession(string userId, string generatorName);
     }
 }
