@@ -1,4 +1,5 @@
 // Runs one short example per library, each against the stand-in host in stubs/.
+MiveVikExample.Run();
 DatabaseExample.Run();
 DynatraceExample.Run();
 TimesSquareExample.Run();
