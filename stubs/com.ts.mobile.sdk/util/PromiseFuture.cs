@@ -38,14 +38,6 @@ namespace com.ts.mobile.sdk.util
             return settle(true, error);
         }
 
-        public bool isDone()
-        {
-            lock (sync)
-            {
-                return done;
-            }
-        }
-
         /// <summary>
         /// Only the first settle counts; the listeners are told on the settling thread, outside the lock.
         /// </summary>
