@@ -54,6 +54,45 @@ public class MiveVikTests
 		public BatchOptOutResultListenerErrorPolicy OnError () => BatchOptOutResultListenerErrorPolicy.Ignore;
 	}
 
+	// Java-side implementations, as Java code would hand them to the app.
+	class JavaLogger : com.batch.android.LoggerDelegate
+	{
+		public string Last;
+		public void verbose (string tag, string message, java.lang.Throwable t) => Last = "verbose " + message;
+		public void debug (string tag, string message, java.lang.Throwable t) => Last = "debug " + message;
+		public void info (string tag, string message, java.lang.Throwable t) => Last = "info " + message;
+		public void warn (string tag, string message, java.lang.Throwable t) => Last = "warn " + message;
+		public void error (string tag, string message, java.lang.Throwable t) => Last = "error " + tag + " " + message + ": " + t.getMessage ();
+	}
+
+	class JavaTags : com.batch.android.BatchTagCollectionsFetchListener
+	{
+		public java.util.Map Got;
+		public bool Failed;
+		public void onSuccess (java.util.Map tags) => Got = tags;
+		public void onError () => Failed = true;
+	}
+
+	class JavaSource : com.batch.android.PushUserActionSource
+	{
+		public readonly android.os.Bundle Bundle = new ();
+		public android.os.Bundle getPushBundle () => Bundle;
+	}
+
+	class JavaAttributes : com.batch.android.BatchAttributesFetchListener
+	{
+		public int Count = -1;
+		public void onSuccess (java.util.Map attributes) => Count = attributes.size ();
+		public void onError () => Count = -2;
+	}
+
+	class JavaOptOut : com.batch.android.BatchOptOutResultListener
+	{
+		public bool Done;
+		public void onSuccess () => Done = true;
+		public com.batch.android.BatchOptOutResultListener.ErrorPolicy onError () => com.batch.android.BatchOptOutResultListener.ErrorPolicy.CANCEL;
+	}
+
 	/// <summary>A new Java object made as Java code would, through JNI on its class.</summary>
 	static unsafe IntPtr NewJava (string javaClass, string signature, IntPtr arg = default)
 	{
@@ -64,6 +103,8 @@ public class MiveVikTests
 	}
 
 	static T JavaSide<T> (IJavaObject peer) => (T) VM.Deref (peer.Handle)!;
+
+	static T Handed<T> (object java) where T : class, IJavaObject => Java.Lang.Object.GetObject<T> (VM.NewLocalRef (java), JniHandleOwnership.TransferLocalRef)!;
 
 	/// <summary>A user store with an editor and a profile on it, handed over by Java.</summary>
 	static (IntPtr store, BatchUserDataEditor editor, BatchUserProfile profile) User ()
@@ -199,6 +240,34 @@ public class MiveVikTests
 		javaOptOut.onSuccess ();
 		Assert.True (optOut.Done);
 		Assert.Same (com.batch.android.BatchOptOutResultListener.ErrorPolicy.IGNORE, javaOptOut.onError ());
+	}
+
+	[Fact]
+	public void InvokersCallJavaImplementationsHandedToTheApp ()
+	{
+		var javaLogger = new JavaLogger ();
+		var error = Assert.Throws<JSONException> (() => new JSONArray ("["));
+		Handed<ILoggerDelegate> (javaLogger).Error ("json", "bad text", error);
+		Assert.StartsWith ("error json bad text: ", javaLogger.Last);
+		Handed<ILoggerDelegate> (javaLogger).Verbose ("json", "fine", null);
+		Assert.Equal ("verbose fine", javaLogger.Last);
+
+		var javaTags = new JavaTags ();
+		var tags = Handed<IBatchTagCollectionsFetchListener> (javaTags);
+		tags.OnSuccess (new Dictionary<string, ICollection<string>> { ["colors"] = new List<string> { "blue" } });
+		tags.OnError ();
+		Assert.Equal ((1, true), (javaTags.Got.size (), javaTags.Failed));
+		var javaSource = new JavaSource ();
+		Assert.Same (javaSource.Bundle, JavaSide<android.os.Bundle> (Handed<IPushUserActionSource> (javaSource).PushBundle));
+
+		var javaAttributes = new JavaAttributes ();
+		Handed<IBatchAttributesFetchListener> (javaAttributes).OnSuccess (new Dictionary<string, BatchUserAttribute> ());
+		Assert.Equal (0, javaAttributes.Count);
+
+		var javaOptOut = new JavaOptOut ();
+		var optOut = Handed<IBatchOptOutResultListener> (javaOptOut);
+		optOut.OnSuccess ();
+		Assert.Equal ((true, BatchOptOutResultListenerErrorPolicy.Cancel), (javaOptOut.Done, optOut.OnError ()));
 	}
 
 	[Fact]
