@@ -66,7 +66,7 @@ namespace Tests
         public async Task ADeniedApprovalCannotBeApproved()
         {
             var (sdk, ui) = await BoundAsync("erin");
-            sdk.StartApprovalsSessionForPushedRequest(Push(sdk, "erin", "a2"), null);
+            _ = sdk.StartApprovalsSessionForPushedRequest(Push(sdk, "erin", "a2"), null);
             var approval = (IManagedMobileApproval)ui.Items.Cast<object>().Single();
             var services = (IApprovalManagementSessionServices)ui.Services!;
 
