@@ -116,7 +116,6 @@ namespace Android.Runtime
 		public static IntPtr GetStaticFieldID (IntPtr jclass, string name, string sig) => VM.IdOf (VM.Field ((Type) VM.Deref (jclass)!, name, sig));
 
 		public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr jfieldID) => VM.NewLocalRef (VM.GetStatic (VM.Member (jfieldID)));
-		public static void SetStaticObjectField (IntPtr jclass, IntPtr jfieldID, IntPtr val) => VM.SetStatic (VM.Member (jfieldID), VM.Deref (val));
 
 		static unsafe object? Call (IntPtr jobject, IntPtr jmethod, JValue* parms)
 		{
