@@ -63,35 +63,18 @@ namespace Tests
         }
 
         [Fact]
-        public async Task SyncInsertsUpdatesAndDeletes()
+        public async Task SyncInsertsUpdatesAndDeletesInScopeInOneTransaction()
         {
-            using var db = await OpenNotes(N("a", 1), N("b", 1), N("c", 1));
-
-            await db.Sync(new[] { N("a", 1), N("b", 2), N("d", 1) });
-
-            Assert.Equal("a:1,b:2,d:1", await Rows(db));
-        }
-
-        [Fact]
-        public async Task SyncDeletesOnlyInScopeAndWhenAsked()
-        {
-            using var db = await OpenNotes(N("a", 1, "x"), N("b", 1, "y"));
-
-            await db.Sync(new Note[0], n => n.Group == "x", deleteExisting: false);
-            Assert.Equal("a:1,b:1", await Rows(db));
-
-            await db.Sync(new Note[0], n => n.Group == "x");
-            Assert.Equal("b:1", await Rows(db));
-        }
-
-        [Fact]
-        public async Task SyncWithNullKeyLeavesTableAsItWas()
-        {
-            using var db = await OpenNotes(N("a", 1));
+            using var db = await OpenNotes(N("a", 1), N("b", 1), N("c", 1), N("y", 1, "y"));
 
             await Assert.ThrowsAsync<DatabaseException>(() => db.Sync(new[] { N("a", 2), N("e", 1), N(null, 1) }));
+            Assert.Equal("a:1,b:1,c:1,y:1", await Rows(db));
 
-            Assert.Equal("a:1", await Rows(db));
+            await db.Sync(new[] { N("a", 1), N("b", 2), N("d", 1) }, n => n.Group == "x", deleteExisting: false);
+            Assert.Equal("a:1,b:2,c:1,d:1,y:1", await Rows(db));
+
+            await db.Sync(new[] { N("a", 1) }, n => n.Group == "x");
+            Assert.Equal("a:1,y:1", await Rows(db));
         }
 
         [Fact]
@@ -113,13 +96,6 @@ namespace Tests
             Assert.Equal(2, dict["b"].Rank);
             Assert.Equal(new[] { "a", "b" }, dict.Keys.OrderBy(k => k));
             Assert.Empty(await db.ToDictionary(new Note[0]));
-        }
-
-        [Fact]
-        public async Task ToDictionaryThrowsOnNullKey()
-        {
-            using var db = await OpenNotes();
-
             await Assert.ThrowsAsync<DatabaseException>(() => db.ToDictionary(new[] { N("a", 1), N(null, 2) }));
         }
 
