@@ -1,19 +1,11 @@
-// Stands in for the Java class com.batch.android.BatchMessage: the landing message a push carries, kept as
-// the JSON object it was read from.
+// Stands in for the Java class com.batch.android.BatchMessage: the landing message a push carries (a JSON
+// object in the push bundle); the binding reaches none of its members.
 namespace com.batch.android
 {
     public class BatchMessage
     {
-        private readonly json.JSONObject content;
-
-        internal BatchMessage(json.JSONObject content)
+        internal BatchMessage()
         {
-            this.content = content;
-        }
-
-        public json.JSONObject getJSON()
-        {
-            return content;
         }
     }
 }

@@ -31,13 +31,15 @@ namespace com.batch.android
                     var array = new json.JSONArray(actionsText);
                     for (int i = 0; i < array.length(); i++)
                     {
-                        actions.add(new BatchNotificationAction(array.getJSONObject(i)));
+                        array.getJSONObject(i); // an action that is not an object makes the push malformed
+                        actions.add(new BatchNotificationAction());
                     }
                 }
                 string landingText = Field("landingMessage");
                 if (landingText != null)
                 {
-                    landingMessage = new BatchMessage(new json.JSONObject(landingText));
+                    new json.JSONObject(landingText); // likewise a landing message that is not an object
+                    landingMessage = new BatchMessage();
                 }
             }
             catch (json.JSONException e)

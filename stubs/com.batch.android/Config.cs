@@ -70,39 +70,14 @@ namespace com.batch.android
             return apikey;
         }
 
-        public bool getCanUseAdvancedDeviceInformation()
-        {
-            return canUseAdvancedDeviceInformation;
-        }
-
         public bool getCanUseAdvertisingID()
         {
             return canUseAdvertisingID;
         }
 
-        public bool getCanUseAndroidID()
-        {
-            return canUseAndroidID;
-        }
-
         public bool getCanUseInstanceID()
         {
             return canUseInstanceID;
-        }
-
-        public bool getShouldAutomaticallyRegisterPush()
-        {
-            return shouldAutomaticallyRegisterPush;
-        }
-
-        public LoggerLevel getLoggerLevel()
-        {
-            return loggerLevel;
-        }
-
-        public LoggerDelegate getLoggerDelegate()
-        {
-            return loggerDelegate;
         }
 
         public override string ToString()

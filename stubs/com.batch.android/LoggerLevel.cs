@@ -9,20 +9,8 @@ namespace com.batch.android
         public static readonly LoggerLevel WARN = new LoggerLevel("WARN", 3);
         public static readonly LoggerLevel ERROR = new LoggerLevel("ERROR", 4);
 
-        private static readonly LoggerLevel[] all = { VERBOSE, DEBUG, INFO, WARN, ERROR };
-
         private LoggerLevel(string name, int ordinal) : base(name, ordinal)
         {
-        }
-
-        public static LoggerLevel[] values()
-        {
-            return (LoggerLevel[])all.Clone();
-        }
-
-        public static LoggerLevel valueOf(string name)
-        {
-            return valueOf(all, name);
         }
     }
 }

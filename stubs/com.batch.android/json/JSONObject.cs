@@ -34,11 +34,6 @@ namespace com.batch.android.json
         {
         }
 
-        public int length()
-        {
-            return nameValuePairs.Count;
-        }
-
         /// <summary>Maps name to value, replacing any earlier mapping; a null value removes the name.</summary>
         public JSONObject put(string name, object value)
         {
@@ -65,12 +60,6 @@ namespace com.batch.android.json
         public string toString()
         {
             return JSON.Print(this, null);
-        }
-
-        /// <summary>Multi-line text, each level indented by that many spaces.</summary>
-        public string toString(int indentSpaces)
-        {
-            return JSON.Print(this, new string(' ', indentSpaces));
         }
 
         internal void WriteTo(StringBuilder output, string indent, int depth)
