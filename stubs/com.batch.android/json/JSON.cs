@@ -139,7 +139,8 @@ namespace com.batch.android.json
             return Jvm.VM.JavaName(value.GetType()).Replace('/', '.');
         }
 
-        /// <summary>Double.parseDouble: surrounding blanks and a d/f suffix allowed; null when not a number.</summary>
+        /// <summary>Double.parseDouble: surrounding blanks and a d/f suffix allowed, NaN and Infinity spelt only so;
+        /// null when not a number.</summary>
         public static double? ParseDouble(string s)
         {
             string text = s.Trim();
@@ -147,7 +148,8 @@ namespace com.batch.android.json
             {
                 text = text.Substring(0, text.Length - 1);
             }
-            if (double.TryParse(text, NumberStyles.Float, Invariant, out double d))
+            if (double.TryParse(text, NumberStyles.Float, Invariant, out double d)
+                && (double.IsFinite(d) || char.IsDigit(text[text.Length - 1]) || text.TrimStart('+', '-') is "NaN" or "Infinity"))
             {
                 return d;
             }

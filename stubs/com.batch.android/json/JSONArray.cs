@@ -323,7 +323,7 @@ namespace com.batch.android.json
             output.Append(']');
         }
 
-        /// <summary>JSONObject.wrap: a value as JSON holds it; collections and arrays become arrays.</summary>
+        /// <summary>JSONObject.wrap: a value as JSON holds it; collections and arrays become arrays, maps objects.</summary>
         private static object Wrap(object o)
         {
             switch (o)
@@ -340,6 +340,17 @@ namespace com.batch.android.json
                     return new JSONArray(collection);
                 case Array _:
                     return new JSONArray(o);
+                case java.util.Map map:
+                    var obj = new JSONObject();
+                    foreach (object key in map.keySet())
+                    {
+                        if (!(key is string name))
+                        {
+                            return null;
+                        }
+                        obj.put(name, Wrap(map.get(key)));
+                    }
+                    return obj;
                 default:
                     if (o == JSONObject.NULL || JSON.IsNumber(o))
                     {
