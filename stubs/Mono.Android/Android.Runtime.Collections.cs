@@ -37,8 +37,6 @@ namespace Android.Runtime
 	{
 		public JavaList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
-		public JavaList () : base (VM.NewLocalRef (new java.util.ArrayList ()), JniHandleOwnership.TransferLocalRef) {}
-
 		internal IList Items => (IList) VM.Deref (Handle)!;
 		internal virtual Type ElementType => typeof (object);
 
@@ -80,8 +78,6 @@ namespace Android.Runtime
 	{
 		public JavaList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
-		public JavaList () {}
-
 		internal override Type ElementType => typeof (T);
 
 		public new T this [int index] {
@@ -115,16 +111,12 @@ namespace Android.Runtime
 	{
 		public JavaDictionary (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
-		public JavaDictionary () : base (VM.NewLocalRef (new java.util.HashMap ()), JniHandleOwnership.TransferLocalRef) {}
-
 		internal IDictionary Map => (IDictionary) VM.Deref (Handle)!;
 	}
 
 	public class JavaDictionary<K, V> : JavaDictionary, IDictionary<K, V>
 	{
 		public JavaDictionary (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
-
-		public JavaDictionary () {}
 
 		static K Key (object? java) => (K) VM.ToManaged (java, typeof (K))!;
 		static V Value (object? java) => (V) VM.ToManaged (java, typeof (V))!;

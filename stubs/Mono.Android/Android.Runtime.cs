@@ -23,18 +23,10 @@ namespace Android.Runtime
 	[StructLayout (LayoutKind.Explicit)]
 	public struct JValue
 	{
-		[FieldOffset (0)] internal bool z;
-		[FieldOffset (0)] internal int i;
-		[FieldOffset (0)] internal long j;
-		[FieldOffset (0)] internal double d;
 		[FieldOffset (0)] internal IntPtr l;
 
 		public JValue (IntPtr value) : this () { l = value; }
 		public JValue (IJavaObject? value) : this () { l = value == null ? IntPtr.Zero : value.Handle; }
-		public JValue (bool value) : this () { z = value; }
-		public JValue (int value) : this () { i = value; }
-		public JValue (long value) : this () { j = value; }
-		public JValue (double value) : this () { d = value; }
 	}
 
 	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Constructor | AttributeTargets.Field | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Property, AllowMultiple = false, Inherited = false)]
@@ -88,7 +80,6 @@ namespace Android.Runtime
 	public static class JNIEnv
 	{
 		public static IntPtr NewGlobalRef (IntPtr jobject) => VM.NewGlobalRef (VM.Deref (jobject));
-		public static IntPtr NewLocalRef (IntPtr jobject) => VM.NewLocalRef (VM.Deref (jobject));
 		public static void DeleteGlobalRef (IntPtr jobject) => VM.DeleteRef (jobject);
 		public static void DeleteLocalRef (IntPtr jobject) => VM.DeleteRef (jobject);
 
@@ -112,7 +103,6 @@ namespace Android.Runtime
 		public static string GetClassNameFromInstance (IntPtr jobject) => VM.ClassNameOf (VM.Deref (jobject)!);
 
 		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => VM.IdOf (VM.Method ((Type) VM.Deref (kls)!, name, signature, false));
-		public static IntPtr GetStaticMethodID (IntPtr jclass, string name, string sig) => VM.IdOf (VM.Method ((Type) VM.Deref (jclass)!, name, sig, true));
 		public static IntPtr GetStaticFieldID (IntPtr jclass, string name, string sig) => VM.IdOf (VM.Field ((Type) VM.Deref (jclass)!, name, sig));
 
 		public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr jfieldID) => VM.NewLocalRef (VM.GetStatic (VM.Member (jfieldID)));
@@ -123,27 +113,10 @@ namespace Android.Runtime
 			return VM.CallVirtual (m, VM.Deref (jobject), VM.Arguments (m, (JniArgumentValue*) parms));
 		}
 
-		static unsafe object? CallStatic (IntPtr jmethod, JValue* parms)
-		{
-			var m = VM.Member (jmethod);
-			return VM.Call (m, null, VM.Arguments (m, (JniArgumentValue*) parms), nonVirtual: true);
-		}
-
 		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => VM.NewLocalRef (Call (jobject, jmethod, null));
 		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => VM.NewLocalRef (Call (jobject, jmethod, parms));
 		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod) => Call (jobject, jmethod, null);
 		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Call (jobject, jmethod, parms);
-		public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod) => (bool) Call (jobject, jmethod, null)!;
-		public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (bool) Call (jobject, jmethod, parms)!;
-		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod) => (int) Call (jobject, jmethod, null)!;
-		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (int) Call (jobject, jmethod, parms)!;
-
-		public static unsafe IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod) => VM.NewLocalRef (CallStatic (jmethod, null));
-		public static unsafe IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => VM.NewLocalRef (CallStatic (jmethod, parms));
-		public static unsafe void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod) => CallStatic (jmethod, null);
-		public static unsafe void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => CallStatic (jmethod, parms);
-
-		public static unsafe IntPtr NewObject (IntPtr jclass, IntPtr jmethod) => NewObject (jclass, jmethod, null);
 
 		public static unsafe IntPtr NewObject (IntPtr jclass, IntPtr jmethod, JValue* parms)
 		{
@@ -163,18 +136,6 @@ namespace Android.Runtime
 			for (int i = 0; i < array.Length; i++)
 				result.SetValue (VM.ToManaged (array.GetValue (i), type), i);
 			return result;
-		}
-
-		/// <summary>A new Java array holding the Java values of the elements.</summary>
-		public static IntPtr NewArray<T> (T[]? array)
-		{
-			if (array == null)
-				return IntPtr.Zero;
-			var type = VM.JavaArrayElementType (typeof (T));
-			var result = Array.CreateInstance (type, array.Length);
-			for (int i = 0; i < array.Length; i++)
-				result.SetValue (VM.ToJava (array [i]), i);
-			return VM.NewLocalRef (result);
 		}
 	}
 }

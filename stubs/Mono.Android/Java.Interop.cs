@@ -18,7 +18,6 @@ namespace Java.Interop
 		Invalid = 0,
 		Local = 1,
 		Global = 2,
-		WeakGlobal = 3,
 	}
 
 	public struct JniObjectReference
@@ -26,12 +25,9 @@ namespace Java.Interop
 		public JniObjectReference (IntPtr handle, JniObjectReferenceType type = JniObjectReferenceType.Invalid)
 		{
 			Handle = handle;
-			Type = type;
 		}
 
 		public IntPtr Handle { get; }
-		public JniObjectReferenceType Type { get; }
-		public bool IsValid => Handle != IntPtr.Zero;
 	}
 
 	[StructLayout (LayoutKind.Explicit)]
@@ -61,10 +57,7 @@ namespace Java.Interop
 	{
 		public JavaTypeParametersAttribute (string[] typeParameters)
 		{
-			TypeParameters = typeParameters;
 		}
-
-		public string[] TypeParameters { get; }
 	}
 
 	public static class JavaObjectExtensions
@@ -110,7 +103,7 @@ namespace Java.Interop
 			StaticFields = new JniStaticFields (this);
 		}
 
-		public string JniPeerTypeName { get; }
+		internal string JniPeerTypeName { get; }
 		public Type ManagedPeerType { get; }
 		public JniInstanceMethods InstanceMethods { get; }
 		public JniStaticMethods StaticMethods { get; }
@@ -178,8 +171,6 @@ namespace Java.Interop
 
 			public unsafe JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => VM.Local (Abstract (encodedMember, self, parameters));
 			public unsafe void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Abstract (encodedMember, self, parameters);
-			public unsafe bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (bool) Abstract (encodedMember, self, parameters)!;
-			public unsafe int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (int) Abstract (encodedMember, self, parameters)!;
 
 			public unsafe bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (bool) Virtual (encodedMember, self, parameters)!;
 			public unsafe char InvokeVirtualCharMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (char) Virtual (encodedMember, self, parameters)!;
@@ -189,10 +180,8 @@ namespace Java.Interop
 			public unsafe JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => VM.Local (Virtual (encodedMember, self, parameters));
 			public unsafe void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Virtual (encodedMember, self, parameters);
 
-			public unsafe bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (bool) Nonvirtual (encodedMember, self, parameters)!;
 			public unsafe int InvokeNonvirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (int) Nonvirtual (encodedMember, self, parameters)!;
 			public unsafe JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => VM.Local (Nonvirtual (encodedMember, self, parameters));
-			public unsafe void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Nonvirtual (encodedMember, self, parameters);
 		}
 
 		public sealed class JniStaticMethods

@@ -116,18 +116,10 @@ namespace Java.Lang
 		protected IllegalArgumentException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}
 
-	[Register ("java/lang/IllegalStateException", DoNotGenerateAcw=true)]
-	public class IllegalStateException : RuntimeException
-	{
-		protected IllegalStateException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-	}
-
 	[Register ("java/lang/Boolean", DoNotGenerateAcw=true)]
 	public sealed class Boolean : Object
 	{
 		public Boolean (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-
-		public Boolean (bool value) : base (VM.NewLocalRef (value), JniHandleOwnership.TransferLocalRef) {}
 
 		public bool BooleanValue () => (bool) VM.Deref (Handle)!;
 

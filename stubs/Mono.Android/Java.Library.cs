@@ -1,6 +1,6 @@
 // Stands in for the Mono.Android bindings of the Java library classes the parts reach: java.util.Date and
-// Calendar, java.util.concurrent.Future, java.net.URI and org.json.JSONObject, each a bound peer of its
-// Java-side class.
+// Calendar, java.util.concurrent.Future, java.net.URI, org.json.JSONObject and JSONException, each a bound peer
+// of its Java-side class.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -30,13 +30,6 @@ namespace Java.Util
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 		}
-
-		public virtual unsafe long Time {
-			[Register ("getTime", "()J", "")] get {
-				const string __id = "getTime.()J";
-				return _members.InstanceMethods.InvokeVirtualInt64Method (__id, this, null);
-			}
-		}
 	}
 
 	[Register ("java/util/Calendar", DoNotGenerateAcw=true)]
@@ -49,21 +42,6 @@ namespace Java.Util
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
 		protected Calendar (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-
-		public static unsafe Calendar Instance {
-			[Register ("getInstance", "()Ljava/util/Calendar;", "")] get {
-				const string __id = "getInstance.()Ljava/util/Calendar;";
-				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
-				return global::Java.Lang.Object.GetObject<Calendar> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
-			}
-		}
-
-		public virtual unsafe long TimeInMillis {
-			[Register ("getTimeInMillis", "()J", "")] get {
-				const string __id = "getTimeInMillis.()J";
-				return _members.InstanceMethods.InvokeVirtualInt64Method (__id, this, null);
-			}
-		}
 	}
 
 	[Register ("java/util/Calendar", DoNotGenerateAcw=true)]
@@ -122,6 +100,12 @@ namespace Java.Net
 
 namespace Org.Json
 {
+	[Register ("org/json/JSONException", DoNotGenerateAcw=true)]
+	public class JSONException : global::Java.Lang.Exception
+	{
+		protected JSONException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+
 	[Register ("org/json/JSONObject", DoNotGenerateAcw=true)]
 	public class JSONObject : global::Java.Lang.Object
 	{

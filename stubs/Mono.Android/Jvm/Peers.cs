@@ -161,10 +161,6 @@ namespace Jvm
 			return null;
 		}
 
-		/// <summary>The Java element type of an array of managed values.</summary>
-		internal static Type JavaArrayElementType (Type managed) =>
-			typeof (IJavaObject).IsAssignableFrom (managed) ? (JavaTypeOf (managed) ?? typeof (object)) : managed;
-
 		// ---- values -----------------------------------------------------------------------------------
 
 		/// <summary>The Java value of a managed value: a peer's Java object, a java.util.HashMap or ArrayList

@@ -9,15 +9,13 @@ namespace java.lang
 	public class Throwable : System.Exception
 	{
 		readonly string? detailMessage;
-		readonly Throwable? cause;
 
 		public Throwable () {}
 		public Throwable (string? message) { detailMessage = message; }
-		public Throwable (string? message, Throwable? cause) { detailMessage = message; this.cause = cause; }
-		public Throwable (Throwable? cause) { detailMessage = cause?.toString (); this.cause = cause; }
+		public Throwable (string? message, Throwable? cause) { detailMessage = message; }
+		public Throwable (Throwable? cause) { detailMessage = cause?.toString (); }
 
 		public virtual string? getMessage () => detailMessage;
-		public Throwable? getCause () => cause;
 		public override string Message => toString ();
 
 		public virtual string toString ()
@@ -67,12 +65,6 @@ namespace java.lang
 	{
 		public IndexOutOfBoundsException () {}
 		public IndexOutOfBoundsException (string? message) : base (message) {}
-	}
-
-	public class UnsupportedOperationException : RuntimeException
-	{
-		public UnsupportedOperationException () {}
-		public UnsupportedOperationException (string? message) : base (message) {}
 	}
 
 	public class ClassCastException : RuntimeException

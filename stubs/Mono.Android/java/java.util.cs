@@ -41,7 +41,6 @@ namespace java.util
 		public object? get (int index) => this [Check (index)];
 		public bool add (object? item) { Add (item); return true; }
 		public bool contains (object? item) => Contains (item);
-		public void clear () => Clear ();
 
 		public object? set (int index, object? item)
 		{
@@ -98,43 +97,20 @@ namespace java.util
 		public Date (long time) { this.time = time; }
 
 		public long getTime () => time;
-		public void setTime (long time) { this.time = time; }
-		public bool before (Date when) => time < when.time;
-		public bool after (Date when) => time > when.time;
 		public override bool Equals (object? obj) => obj is Date d && d.time == time;
 		public override int GetHashCode () => time.GetHashCode ();
 		public string toString () => DateTimeOffset.FromUnixTimeMilliseconds (time).ToString ("ddd MMM dd HH:mm:ss 'UTC' yyyy", System.Globalization.CultureInfo.InvariantCulture);
 		public override string ToString () => toString ();
 	}
 
-	/// <summary>A calendar on UTC with the Gregorian rules; getInstance() gives one set to now.</summary>
+	/// <summary>A calendar; getInstance() gives one set to now.</summary>
 	public abstract class Calendar
 	{
-		public const int YEAR = 1, MONTH = 2, DAY_OF_MONTH = 5, HOUR_OF_DAY = 11, MINUTE = 12, SECOND = 13, MILLISECOND = 14;
-
 		protected long time = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds ();
 
 		public static Calendar getInstance () => new GregorianCalendar ();
 
-		public long getTimeInMillis () => time;
 		public void setTimeInMillis (long millis) { time = millis; }
-		public Date getTime () => new Date (time);
-		public void setTime (Date date) { time = date.getTime (); }
-
-		public int get (int field)
-		{
-			var t = DateTimeOffset.FromUnixTimeMilliseconds (time);
-			return field switch {
-				YEAR => t.Year,
-				MONTH => t.Month - 1,
-				DAY_OF_MONTH => t.Day,
-				HOUR_OF_DAY => t.Hour,
-				MINUTE => t.Minute,
-				SECOND => t.Second,
-				MILLISECOND => t.Millisecond,
-				_ => throw new java.lang.IllegalArgumentException ("field " + field),
-			};
-		}
 	}
 
 	public class GregorianCalendar : Calendar
@@ -146,9 +122,5 @@ namespace java.util.concurrent
 {
 	public interface Future
 	{
-		bool cancel (bool mayInterruptIfRunning);
-		bool isCancelled ();
-		bool isDone ();
-		object? get ();
 	}
 }

@@ -38,13 +38,8 @@ namespace org.json
 			values = o.values;
 		}
 
-		internal JSONObject (Dictionary<string, object> values) { this.values = values; }
-
-		public int length () => values.Count;
 		public bool has (string name) => values.ContainsKey (name);
-		public bool isNull (string name) => !values.TryGetValue (name, out var v) || v == NULL;
 		public IEnumerable<string> keys () => values.Keys.ToList ();
-		public object? remove (string name) => values.Remove (name, out var v) ? v : null;
 		public object? opt (string name) => name != null && values.TryGetValue (name, out var v) ? v : null;
 
 		public JSONObject put (string name, object? value)
@@ -65,18 +60,8 @@ namespace org.json
 		public string getString (string name) => get (name) is var v && v is string s ? s : JSON.ToText (get (name));
 		public string optString (string name) => optString (name, "");
 		public string optString (string name, string fallback) => opt (name) is { } v && v != NULL ? (v as string ?? JSON.ToText (v)) : fallback;
-		public bool getBoolean (string name) => get (name) switch { bool b => b, "true" => true, "false" => false, var v => throw JSON.Mismatch (name, v, "boolean") };
-		public bool optBoolean (string name, bool fallback = false) => opt (name) switch { bool b => b, "true" => true, "false" => false, _ => fallback };
-		public int getInt (string name) => JSON.ToNumber (get (name)) is { } d ? (int) d : throw JSON.Mismatch (name, get (name), "int");
-		public int optInt (string name, int fallback = 0) => JSON.ToNumber (opt (name)) is { } d ? (int) d : fallback;
-		public long getLong (string name) => JSON.ToNumber (get (name)) is { } d ? (long) d : throw JSON.Mismatch (name, get (name), "long");
 		public long optLong (string name, long fallback = 0) => JSON.ToNumber (opt (name)) is { } d ? (long) d : fallback;
-		public double getDouble (string name) => JSON.ToNumber (get (name)) ?? throw JSON.Mismatch (name, get (name), "double");
-		public double optDouble (string name, double fallback = double.NaN) => JSON.ToNumber (opt (name)) ?? fallback;
-		public JSONObject getJSONObject (string name) => get (name) as JSONObject ?? throw JSON.Mismatch (name, get (name), "JSONObject");
 		public JSONObject? optJSONObject (string name) => opt (name) as JSONObject;
-		public JSONArray getJSONArray (string name) => get (name) as JSONArray ?? throw JSON.Mismatch (name, get (name), "JSONArray");
-		public JSONArray? optJSONArray (string name) => opt (name) as JSONArray;
 
 		internal IEnumerable<KeyValuePair<string, object>> Entries => values;
 
@@ -90,19 +75,7 @@ namespace org.json
 
 		public JSONArray () {}
 
-		public JSONArray (string json)
-		{
-			if (JSON.Parse (json) is not JSONArray a)
-				throw new JSONException ("Value " + json + " cannot be converted to JSONArray");
-			values = a.values;
-		}
-
-		public int length () => values.Count;
-		public object? opt (int index) => index >= 0 && index < values.Count ? values [index] : null;
-		public object get (int index) => opt (index) ?? throw new JSONException ("Index " + index + " out of range [0.." + values.Count + ")");
 		public JSONArray put (object? value) { values.Add (value ?? JSONObject.NULL); return this; }
-		public string getString (int index) => get (index) as string ?? JSON.ToText (get (index));
-		public JSONObject? optJSONObject (int index) => opt (index) as JSONObject;
 
 		internal IEnumerable<object> Items => values;
 
@@ -151,9 +124,6 @@ namespace org.json
 			string s when double.TryParse (s, NumberStyles.Float, CultureInfo.InvariantCulture, out var d) => d,
 			_ => null,
 		};
-
-		public static JSONException Mismatch (string name, object v, string type) =>
-			new JSONException ("Value " + ToText (v) + " at " + name + " of type " + Jvm.VM.JavaName (v.GetType ()).Replace ('/', '.') + " cannot be converted to " + type);
 
 		public static string ToText (object? value)
 		{
