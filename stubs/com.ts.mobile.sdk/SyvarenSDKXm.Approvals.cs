@@ -16,7 +16,7 @@ namespace com.ts.mobile.sdk
             return MobileApprovePushRequestPayloadImpl.fromJSON(json);
         }
 
-        public PromiseFuture startApprovalsSessionForPushedRequest(MobileApprovePushRequestPayload payload, java.util.HashMap clientContext)
+        public PromiseFuture startApprovalsSessionForPushedRequest(MobileApprovePushRequestPayload payload, java.util.Map clientContext)
         {
             return startApprovalsSessionForPushedRequestWithOptions(payload, clientContext, null);
         }
@@ -24,7 +24,7 @@ namespace com.ts.mobile.sdk
         /// <summary>
         /// The pushed approval joins the user's approvals, unless it is known already.
         /// </summary>
-        public PromiseFuture startApprovalsSessionForPushedRequestWithOptions(MobileApprovePushRequestPayload payload, java.util.HashMap clientContext, ApprovalPolicyInvocationOptions options)
+        public PromiseFuture startApprovalsSessionForPushedRequestWithOptions(MobileApprovePushRequestPayload payload, java.util.Map clientContext, ApprovalPolicyInvocationOptions options)
         {
             var pushed = payload as MobileApprovePushRequestPayloadImpl;
             return startApprovalsSession("startApprovalsSessionForPushedRequest", pushed?.userId ?? "", clientContext, options, account =>
@@ -36,12 +36,12 @@ namespace com.ts.mobile.sdk
             });
         }
 
-        public PromiseFuture startApprovalsSessionForCurrentSession(java.util.HashMap clientContext)
+        public PromiseFuture startApprovalsSessionForCurrentSession(java.util.Map clientContext)
         {
             return startApprovalsSession("startApprovalsSessionForCurrentSession", null, clientContext, null, null);
         }
 
-        private PromiseFuture startApprovalsSession(string name, string userId, java.util.HashMap clientContext, JourneyInvocationOptions options, System.Action<UserAccount> received)
+        private PromiseFuture startApprovalsSession(string name, string userId, java.util.Map clientContext, JourneyInvocationOptions options, System.Action<UserAccount> received)
         {
             return startSession(name, userId, clientContext, options, null, (handler, user) => handler.createApprovalsSession(user), (UIApprovalsSession ui, Journey journey, UserAccount account, string deviceId) =>
             {

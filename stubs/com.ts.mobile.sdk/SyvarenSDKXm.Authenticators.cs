@@ -7,7 +7,7 @@ namespace com.ts.mobile.sdk
 {
     public partial class SyvarenSDKXm
     {
-        public PromiseFuture startAuthenticationConfiguration(java.util.HashMap clientContext)
+        public PromiseFuture startAuthenticationConfiguration(java.util.Map clientContext)
         {
             return startSession("startAuthenticationConfiguration", null, clientContext, null, null, (handler, user) => handler.createAuthenticationConfigurationSession(user),
                 (UIAuthenticationConfigurationSession ui, Journey journey, UserAccount account, string deviceId) =>

@@ -7,7 +7,7 @@ namespace com.ts.mobile.sdk
 {
     public partial class SyvarenSDKXm
     {
-        public PromiseFuture startDeviceManagementSession(java.util.HashMap clientContext)
+        public PromiseFuture startDeviceManagementSession(java.util.Map clientContext)
         {
             return startSession("startDeviceManagementSession", null, clientContext, null, null, (handler, user) => handler.createDeviceManagementSession(user),
                 (UIDeviceManagementSession ui, Journey journey, UserAccount account, string deviceId) =>

@@ -35,7 +35,7 @@ namespace com.ts.mobile.sdk
         /// runs first, under the lock; then the UI handler creates the session's UI, which open starts. The promise
         /// completes when the session finishes.
         /// </summary>
-        private PromiseFuture startSession<TUi>(string name, string userId, java.util.HashMap clientContext, JourneyInvocationOptions options,
+        private PromiseFuture startSession<TUi>(string name, string userId, java.util.Map clientContext, JourneyInvocationOptions options,
             Func<Journey, AuthenticationErrorImpl> check, Func<UIHandler, string, TUi> create, Action<TUi, Journey, UserAccount, string> open)
             where TUi : class
         {

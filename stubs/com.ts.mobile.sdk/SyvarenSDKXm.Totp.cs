@@ -28,17 +28,17 @@ namespace com.ts.mobile.sdk
             return TotpGenerationRequestImpl.fromCanonicalString(userId, canonical);
         }
 
-        public PromiseFuture startTotpSessionForUser(string userId, bool? challengeBased, string generatorName, java.util.HashMap clientContext)
+        public PromiseFuture startTotpSessionForUser(string userId, bool? challengeBased, string generatorName, java.util.Map clientContext)
         {
             return startTotpSession("startTotpSessionForUser", userId, generatorName, clientContext);
         }
 
-        public PromiseFuture startTotpSessionWithRequest(TotpGenerationRequest request, java.util.HashMap clientContext)
+        public PromiseFuture startTotpSessionWithRequest(TotpGenerationRequest request, java.util.Map clientContext)
         {
             return startTotpSession("startTotpSessionWithRequest", request?.getUserId(), request?.getGeneratorName(), clientContext);
         }
 
-        private PromiseFuture startTotpSession(string name, string userId, string generatorName, java.util.HashMap clientContext)
+        private PromiseFuture startTotpSession(string name, string userId, string generatorName, java.util.Map clientContext)
         {
             TotpGenerator generator = null;
             return startSession(name, userId, clientContext, null,

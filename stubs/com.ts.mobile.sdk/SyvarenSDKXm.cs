@@ -31,7 +31,7 @@ namespace com.ts.mobile.sdk
         private string locale;
         private string pushToken;
         private int? clientApiLevel;
-        private java.util.ArrayList enabledCollectors;
+        private java.util.List enabledCollectors;
         private ClientCryptoSettings clientCryptoSettings;
         private InvalidUserRecordRecoveryMode invalidUserRecordRecoveryMode = InvalidUserRecordRecoveryMode.ReportError;
         private UIAssetsDownloadMode uiAssetsDownloadMode = UIAssetsDownloadMode.Enabled;
@@ -85,7 +85,7 @@ namespace com.ts.mobile.sdk
             return answer(call, true);
         }
 
-        public PromiseFuture bind(string userId, org.json.JSONObject parameters, java.util.HashMap clientContext)
+        public PromiseFuture bind(string userId, org.json.JSONObject parameters, java.util.Map clientContext)
         {
             return bindWithOptions(userId, parameters, clientContext, null);
         }
@@ -94,7 +94,7 @@ namespace com.ts.mobile.sdk
         /// Binds the user to this device (a new device id) and makes them current; the display name
         /// comes from the parameters' "displayName", else the user id.
         /// </summary>
-        public PromiseFuture bindWithOptions(string userId, org.json.JSONObject parameters, java.util.HashMap clientContext, BindInvocationOptions options)
+        public PromiseFuture bindWithOptions(string userId, org.json.JSONObject parameters, java.util.Map clientContext, BindInvocationOptions options)
         {
             var journey = new Journey("bind", userId, "bind", parameters, clientContext, options);
             return start(journey, () => string.IsNullOrEmpty(userId) ? error(AuthenticationErrorCode.InvalidInput, "No user id given", journey) : null, () =>
@@ -108,7 +108,7 @@ namespace com.ts.mobile.sdk
             });
         }
 
-        public PromiseFuture authenticate(string userId, string policyId, org.json.JSONObject parameters, java.util.HashMap clientContext)
+        public PromiseFuture authenticate(string userId, string policyId, org.json.JSONObject parameters, java.util.Map clientContext)
         {
             return authenticateWithOptions(userId, policyId, parameters, clientContext, null);
         }
@@ -116,7 +116,7 @@ namespace com.ts.mobile.sdk
         /// <summary>
         /// A known user whose binding is gone is reported, or forgotten, as the recovery mode says.
         /// </summary>
-        public PromiseFuture authenticateWithOptions(string userId, string policyId, org.json.JSONObject parameters, java.util.HashMap clientContext, AuthenticateInvocationOptions options)
+        public PromiseFuture authenticateWithOptions(string userId, string policyId, org.json.JSONObject parameters, java.util.Map clientContext, AuthenticateInvocationOptions options)
         {
             var journey = new Journey("authenticate", userId, policyId, parameters, clientContext, options);
             UserRecord user = null;
@@ -148,12 +148,12 @@ namespace com.ts.mobile.sdk
             });
         }
 
-        public PromiseFuture invokePolicy(string policyId, org.json.JSONObject parameters, java.util.HashMap clientContext)
+        public PromiseFuture invokePolicy(string policyId, org.json.JSONObject parameters, java.util.Map clientContext)
         {
             return invokePolicyWithOptions(policyId, parameters, clientContext, null);
         }
 
-        public PromiseFuture invokePolicyWithOptions(string policyId, org.json.JSONObject parameters, java.util.HashMap clientContext, PolicyInvocationOptions options)
+        public PromiseFuture invokePolicyWithOptions(string policyId, org.json.JSONObject parameters, java.util.Map clientContext, PolicyInvocationOptions options)
         {
             UserRecord user;
             lock (sync)
@@ -165,12 +165,12 @@ namespace com.ts.mobile.sdk
             return start(journey, () => user == null ? error(AuthenticationErrorCode.SessionRequired, "No user is logged in", journey) : null, () => user);
         }
 
-        public PromiseFuture invokeAnonymousPolicy(string policyId, org.json.JSONObject parameters, java.util.HashMap clientContext)
+        public PromiseFuture invokeAnonymousPolicy(string policyId, org.json.JSONObject parameters, java.util.Map clientContext)
         {
             return invokeAnonymousPolicyWithOptions(policyId, parameters, clientContext, null);
         }
 
-        public PromiseFuture invokeAnonymousPolicyWithOptions(string policyId, org.json.JSONObject parameters, java.util.HashMap clientContext, AnonymousPolicyInvocationOptions options)
+        public PromiseFuture invokeAnonymousPolicyWithOptions(string policyId, org.json.JSONObject parameters, java.util.Map clientContext, AnonymousPolicyInvocationOptions options)
         {
             var journey = new Journey("invokeAnonymousPolicy", null, policyId, parameters, clientContext, options);
             return start(journey, () => null, () => null);
@@ -179,7 +179,7 @@ namespace com.ts.mobile.sdk
         /// <summary>
         /// Runs the anonymous policy named by the invoke response's "policyId"; the response is the data.
         /// </summary>
-        public PromiseFuture invokeAnonymousPolicyWithInlineInvokeResponse(org.json.JSONObject invokeResponse, java.util.HashMap clientContext)
+        public PromiseFuture invokeAnonymousPolicyWithInlineInvokeResponse(org.json.JSONObject invokeResponse, java.util.Map clientContext)
         {
             var policyId = invokeResponse?.optString("policyId", null);
             var journey = new Journey("invokeAnonymousPolicy", null, policyId, invokeResponse, clientContext, null);
@@ -189,7 +189,7 @@ namespace com.ts.mobile.sdk
         /// <summary>
         /// Resumes for the current user, if any.
         /// </summary>
-        public PromiseFuture resumeSuspendedControlFlow(SuspensionContext suspensionContext, org.json.JSONObject parameters, java.util.HashMap clientContext)
+        public PromiseFuture resumeSuspendedControlFlow(SuspensionContext suspensionContext, org.json.JSONObject parameters, java.util.Map clientContext)
         {
             UserRecord user;
             lock (sync)
@@ -392,7 +392,7 @@ namespace com.ts.mobile.sdk
             }
         }
 
-        public void setEnabledCollectors(java.util.ArrayList collectors)
+        public void setEnabledCollectors(java.util.List collectors)
         {
             lock (sync)
             {
@@ -595,14 +595,14 @@ namespace com.ts.mobile.sdk
             public readonly string userId;
             public readonly string policyId;
             public readonly org.json.JSONObject parameters;
-            public readonly java.util.HashMap clientContext;
+            public readonly java.util.Map clientContext;
             public readonly JourneyInvocationOptions options;
             public readonly PolicyAction action;
             public readonly PromiseFuture promise = new PromiseFuture();
             public AuthenticationErrorImpl error;
             public bool ended;
 
-            public Journey(string name, string userId, string policyId, org.json.JSONObject parameters, java.util.HashMap clientContext, JourneyInvocationOptions options)
+            public Journey(string name, string userId, string policyId, org.json.JSONObject parameters, java.util.Map clientContext, JourneyInvocationOptions options)
             {
                 this.name = name;
                 this.userId = userId;

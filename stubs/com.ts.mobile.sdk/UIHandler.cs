@@ -3,15 +3,15 @@ namespace com.ts.mobile.sdk
 {
     public interface UIHandler
     {
-        void controlFlowStarting(java.util.HashMap clientContext);
+        void controlFlowStarting(java.util.Map clientContext);
 
-        void startActivityIndicator(PolicyAction actionContext, java.util.HashMap clientContext);
+        void startActivityIndicator(PolicyAction actionContext, java.util.Map clientContext);
 
-        void endActivityIndicator(PolicyAction actionContext, java.util.HashMap clientContext);
+        void endActivityIndicator(PolicyAction actionContext, java.util.Map clientContext);
 
-        void controlFlowEnded(AuthenticationError error, java.util.HashMap clientContext);
+        void controlFlowEnded(AuthenticationError error, java.util.Map clientContext);
 
-        void controlFlowCancelled(java.util.HashMap clientContext);
+        void controlFlowCancelled(java.util.Map clientContext);
 
         UIApprovalsSession createApprovalsSession(string userId);
 
