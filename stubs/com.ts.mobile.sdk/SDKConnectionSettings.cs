@@ -3,42 +3,24 @@ namespace com.ts.mobile.sdk
 {
     public class SDKConnectionSettings
     {
-        private readonly string serverAddress;
         private readonly string appId;
-        private readonly string tokenName;
-        private readonly string token;
 
-        private SDKConnectionSettings(string serverAddress, string appId, string tokenName, string token)
+        private SDKConnectionSettings(string appId)
         {
-            this.serverAddress = serverAddress;
             this.appId = appId;
-            this.tokenName = tokenName;
-            this.token = token;
         }
 
+        /// <summary>
+        /// With no server to reach, only the app id is kept; the tokens the SDK makes carry it.
+        /// </summary>
         public static SDKConnectionSettings create(string serverAddress, string appId, string tokenName, string token)
         {
-            return new SDKConnectionSettings(serverAddress, appId, tokenName, token);
-        }
-
-        public string getServerAddress()
-        {
-            return serverAddress;
+            return new SDKConnectionSettings(appId);
         }
 
         public string getAppId()
         {
             return appId;
-        }
-
-        public string getTokenName()
-        {
-            return tokenName;
-        }
-
-        public string getToken()
-        {
-            return token;
         }
     }
 }
