@@ -202,26 +202,21 @@ namespace Tests
         }
 
         [Fact]
-        public async Task ErrorsCarryTheirCodeAndPublicProperties()
+        public async Task ErrorsCarryTheirCodeAndPublicPropertiesAndEveryBoundEnumReadsBack()
         {
             var sdk = await InitializedSdkAsync();
-            await sdk.ResetCurrentSession();
 
-            var raised = await ErrorAsync(sdk.InvokePolicy("transfer", null, clientContext));
+            var raised = await ErrorAsync(sdk.Authenticate("nobody", "login", null, clientContext));
             var built = new AuthenticationErrorImpl(AuthenticationErrorCode.UserNotFound, "no such user");
             built.AddErrorData("user", new JSONObject("{\"id\":\"mia\"}"));
 
-            Assert.Equal((12, "No user is logged in"), (raised.ErrorCode.Ordinal(), raised.Message));
-            Assert.Equal("invokePolicy", raised.GetPublicStringProperty(AuthenticationErrorProperty.AuthenticationErrorFailingActionType));
+            Assert.Equal((4, "The user is not bound on this device"), (raised.ErrorCode.Ordinal(), raised.Message));
+            Assert.Equal("authenticate", raised.GetPublicStringProperty(AuthenticationErrorProperty.AuthenticationErrorFailingActionType));
             Assert.Null(raised.GetPublicBooleanProperty(AuthenticationErrorProperty.UserRecordDeleted));
             Assert.Same(AuthenticationErrorCode.UserNotFound, built.ErrorCode);
             Assert.Equal("{\"user\":{\"id\":\"mia\"}}", built.Data.ToString());
             Assert.Equal("Communication", AuthenticationErrorImpl.CreateApplicationGeneratedCommunicationErrorImpl("offline", null).ErrorCode.Name());
-        }
 
-        [Fact]
-        public void EveryBoundEnumListsItsConstantsAndFindsThemByNameAndOrdinal()
-        {
             var enums = typeof(ISyvarenSDKXm).Assembly.GetTypes().Where(t => t.IsSubclassOf(typeof(Java.Lang.Enum)) && !t.IsAbstract).ToList();
             Assert.Contains(typeof(LogLevel), enums);
             foreach (var type in enums)
