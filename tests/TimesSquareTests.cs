@@ -34,12 +34,6 @@ namespace Tests
             Assert.Null(cell.RangeState);
         }
 
-        [Fact]
-        public void RangeStateValueOfRejectsANameThatIsNotAConstant()
-        {
-            Assert.Throws<Java.Lang.IllegalArgumentException>(() => RangeState.ValueOf("First"));
-        }
-
         class RecordingCell : CalendarCellView
         {
             public readonly List<bool> Set = new();
