@@ -38,13 +38,11 @@ namespace android.location
 
 	public class Location
 	{
-		readonly string? provider;
 		double latitude, longitude;
 
-		public Location (string? provider) { this.provider = provider; }
-		public Location (Location l) : this (l.provider) { latitude = l.latitude; longitude = l.longitude; }
+		public Location (string? provider) {}
+		public Location (Location l) { latitude = l.latitude; longitude = l.longitude; }
 
-		public string? getProvider () => provider;
 		public double getLatitude () => latitude;
 		public void setLatitude (double latitude) { this.latitude = latitude; }
 		public double getLongitude () => longitude;

@@ -32,7 +32,7 @@ namespace Jvm
 		static readonly ConditionalWeakTable<object, IJavaObject> peers = new ();
 
 		/// <summary>The managed peer of a Java object, if it has one.</summary>
-		public static IJavaObject? PeerOf (object javaObject) => peers.TryGetValue (javaObject, out var p) ? p : null;
+		internal static IJavaObject? PeerOf (object javaObject) => peers.TryGetValue (javaObject, out var p) ? p : null;
 
 		/// <summary>Points a peer at a new reference: TransferLocalRef/TransferGlobalRef adopt the handle,
 		/// DoNotTransfer takes a new entry. The old reference is freed. Returns the peer's handle.</summary>

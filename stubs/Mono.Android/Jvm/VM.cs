@@ -140,7 +140,7 @@ namespace Jvm
 		}
 
 		/// <summary>The Java class of that name; throws NoClassDefFoundError as the VM does.</summary>
-		public static Type ClassFor (string javaName) =>
+		internal static Type ClassFor (string javaName) =>
 			FindClass (javaName) ?? throw Surface (new java.lang.NoClassDefFoundError (javaName));
 
 		/// <summary>A Java array descriptor's element type ("[I" gives int), or for a single descriptor its type.</summary>
