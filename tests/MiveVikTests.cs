@@ -289,7 +289,7 @@ public class MiveVikTests
 		Assert.Equal ("7", b.Remove (6).ToString ());
 		Assert.Equal ("true|1.5|2|4|null|[0]", b.Join ("|"));
 		Assert.Equal ("[\n  1,\n  [\n    2\n  ]\n]", new JSONArray (new JSONTokener (" [1, [2]] ")).ToString (2));
-		Assert.Equal ("[1,\"a\",{\"k\":2}]", new JSONArray (new List<object> { 1, "a", new System.Collections.Hashtable { ["k"] = 2 } }).ToString ());
+		Assert.Equal ("[1,\"a\",{\"k\":2}]", new JSONArray (new List<object> { 1, "a", new Dictionary<string, object> { ["k"] = 2 } }).ToString ());
 		Assert.Equal ("{\"a\":1,\"b\":\"x\"}", new JSONArray ("[1,\"x\"]").ToJSONObject (new JSONArray ("[\"a\",\"b\"]")).ToString ());
 	}
 

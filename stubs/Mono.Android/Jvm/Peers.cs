@@ -168,7 +168,7 @@ namespace Jvm
 		internal static object? ToJava (object? value) => value switch {
 			IJavaObject peer => Deref (peer.Handle),
 			string or java.util.List or java.util.Map or Array => value,
-			IDictionary map when IsManagedCollection (map) => new java.util.HashMap (map.Cast<DictionaryEntry> ().ToDictionary (e => ToJava (e.Key)!, e => ToJava (e.Value))),
+			IDictionary map when IsManagedCollection (map) => new java.util.HashMap (map.Keys.Cast<object> ().ToDictionary (k => ToJava (k)!, k => ToJava (map [k]))),
 			IEnumerable items when IsManagedCollection (items) => new java.util.ArrayList (items.Cast<object?> ().Select (ToJava)),
 			_ => value,
 		};
