@@ -2,7 +2,7 @@
 namespace com.ts.mobile.sdk
 {
     /// <summary>
-    /// The constants keep the order of the portable EAuthenticationErrorCode, which casts the ordinal;
+    /// The constants keep the order of the portable EAuthenticationErrorCode, to which the Android service casts the ordinal;
     /// the last four follow it.
     /// </summary>
     public sealed class AuthenticationErrorCode : java.lang.Enum
