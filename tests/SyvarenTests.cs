@@ -45,7 +45,7 @@ namespace Tests
 
             Assert.StartsWith("bank:alice:bind:", first.Result.Token);
             Assert.StartsWith("bank:alice:login:", second.Result.Token);
-            await Assert.ThrowsAnyAsync<Java.Lang.Throwable>(() => service.LoginAsync("alice", "login", "{channel"));
+            await Assert.ThrowsAsync<Org.Json.JSONException>(() => service.LoginAsync("alice", "login", "{channel"));
         }
 
         [Fact]
