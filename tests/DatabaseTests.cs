@@ -20,6 +20,11 @@ namespace Tests
             public int Rank { get; set; }
         }
 
+        public class Unkeyed
+        {
+            public string Id { get; set; }
+        }
+
         readonly string home = Directory.CreateTempSubdirectory("db").FullName;
         readonly string? savedHome = Environment.GetEnvironmentVariable("HOME");
         readonly DroidDatabaseFactory factory = new();
@@ -70,6 +75,11 @@ namespace Tests
             await Assert.ThrowsAsync<DatabaseException>(() => db.Sync(new[] { N("a", 2), N("e", 1), N(null, 1) }));
             Assert.Equal("a:1,b:1,c:1,y:1", await Rows(db));
 
+            await db.DbConnectionAsync.CreateTableAsync<Unkeyed>();
+            await db.DbConnectionAsync.InsertAsync(new Unkeyed { Id = "a" });
+            await Assert.ThrowsAsync<DatabaseException>(() => db.Sync(new[] { new Unkeyed { Id = "b" } }));
+            Assert.Equal(new[] { "a" }, (await db.DbConnectionAsync.Table<Unkeyed>().ToListAsync()).Select(u => u.Id));
+
             await db.Sync(new[] { N("a", 1), N("b", 2), N("d", 1) }, n => n.Group == "x", deleteExisting: false);
             Assert.Equal("a:1,b:2,c:1,d:1,y:1", await Rows(db));
 
@@ -97,6 +107,7 @@ namespace Tests
             Assert.Equal(new[] { "a", "b" }, dict.Keys.OrderBy(k => k));
             Assert.Empty(await db.ToDictionary(new Note[0]));
             await Assert.ThrowsAsync<DatabaseException>(() => db.ToDictionary(new[] { N("a", 1), N(null, 2) }));
+            await Assert.ThrowsAsync<DatabaseException>(() => db.ToDictionary(new[] { new Unkeyed { Id = "a" } }));
         }
 
         [Fact]

@@ -74,7 +74,7 @@ namespace BelroNex.Plugin.Database.Droid
             {
                 var mapping = connection.GetMapping<T>();
                 var columns = mapping.Columns.Where(p => p != mapping.PK).ToArray();
-                var pkPropertyName = mapping.PK.PropertyName;
+                var pkPropertyName = mapping.PK?.PropertyName;
                 var pkProperty = typeof(T).GetProperties().FirstOrDefault(pInfo => pInfo.Name == pkPropertyName);
                 if (pkProperty == null)
                 {
@@ -190,7 +190,7 @@ namespace BelroNex.Plugin.Database.Droid
             await DbConnectionAsync.RunInTransactionAsync(connection =>
             {
                 var mapping = connection.GetMapping(typeof(T));
-                var pkPropertyName = mapping.PK.PropertyName;
+                var pkPropertyName = mapping.PK?.PropertyName;
                 var pkProperty = typeof(T).GetProperties().FirstOrDefault(pInfo => pInfo.Name == pkPropertyName);
 
                 if (pkProperty == null)
