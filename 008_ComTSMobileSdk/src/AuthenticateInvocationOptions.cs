@@ -41,6 +41,21 @@ namespace Com.TS.Mobile.Sdk {
 		protected AuthenticateInvocationOptions (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.ts.mobile.sdk']/class[@name='AuthenticateInvocationOptions']/constructor[@name='AuthenticateInvocationOptions' and count(parameter)=0]"
+		[Register (".ctor", "()V", "")]
+		public unsafe AuthenticateInvocationOptions () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JniObjectReference __r= _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+			} finally {
+			}
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/ts/mobile/sdk/AuthenticateInvocationOptions", DoNotGenerateAcw=true)]

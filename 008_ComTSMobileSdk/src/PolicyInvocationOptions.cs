@@ -41,6 +41,21 @@ namespace Com.TS.Mobile.Sdk {
 		protected PolicyInvocationOptions (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.ts.mobile.sdk']/class[@name='PolicyInvocationOptions']/constructor[@name='PolicyInvocationOptions' and count(parameter)=0]"
+		[Register (".ctor", "()V", "")]
+		public unsafe PolicyInvocationOptions () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JniObjectReference __r= _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+			} finally {
+			}
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/ts/mobile/sdk/PolicyInvocationOptions", DoNotGenerateAcw=true)]
