@@ -91,6 +91,10 @@ namespace Tests
 
         private sealed class AnonymousOptions : AnonymousPolicyInvocationOptions { }
 
+        private sealed class AuthenticateOptions : AuthenticateInvocationOptions { }
+
+        private sealed class PolicyOptions : PolicyInvocationOptions { }
+
         private sealed class Suspension : SuspensionContext { }
 
         [Fact]
@@ -100,10 +104,14 @@ namespace Tests
 
             var bind = await ResultAsync(sdk.BindWithOptions("ivy", new JSONObject("{\"displayName\":\"Ivy\"}"), clientContext, new BindOptions()));
             var terms = await ResultAsync(sdk.InvokeAnonymousPolicyWithOptions("terms", null, clientContext, new AnonymousOptions()));
+            var login = await ResultAsync(sdk.AuthenticateWithOptions("ivy", "login", null, clientContext, new AuthenticateOptions()));
+            var transfer = await ResultAsync(sdk.InvokePolicyWithOptions("transfer", null, clientContext, new PolicyOptions()));
 
             Assert.StartsWith("bank:ivy:bind:", bind.Token);
             Assert.Equal("{\"displayName\":\"Ivy\",\"options\":\"BindInvocationOptions\"}", bind.Data.ToString());
             Assert.Equal("{\"options\":\"AnonymousPolicyInvocationOptions\"}", terms.Data.ToString());
+            Assert.Equal("{\"options\":\"AuthenticateInvocationOptions\"}", login.Data.ToString());
+            Assert.Equal("{\"options\":\"PolicyInvocationOptions\"}", transfer.Data.ToString());
         }
 
         [Fact]
