@@ -38,8 +38,8 @@ namespace Tests
         }
 
         private static MobileApprovePushRequestPayload Push(ISyvarenSDKXm sdk, string userId, string approvalId) =>
-            sdk.PushRequestPayloadFromJSON(new JSONObject("{\"type\":\"mobileApproval\",\"userId\":\"" + userId + "\",\"approvalId\":\"" + approvalId + "\",\"title\":\"Sign in on the web\"}"))!
-                .JavaCast<MobileApprovePushRequestPayload>()!;
+            Assert.IsAssignableFrom<MobileApprovePushRequestPayload>(
+                sdk.PushRequestPayloadFromJSON(new JSONObject("{\"type\":\"mobileApproval\",\"userId\":\"" + userId + "\",\"approvalId\":\"" + approvalId + "\",\"title\":\"Sign in on the web\"}")));
 
         [Fact]
         public async Task ApprovalsSessionListsThePushedApprovalUntilItIsApproved()

@@ -10,11 +10,11 @@ namespace Com.TS.Mobile.Sdk {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.ts.mobile.sdk']/class[@name='MobileApprovePushRequestPayload']"
 	[global::Android.Runtime.Register ("com/ts/mobile/sdk/MobileApprovePushRequestPayload", DoNotGenerateAcw=true)]
-	public abstract class MobileApprovePushRequestPayload : global::Java.Lang.Object {
+	public abstract class MobileApprovePushRequestPayload : global::Com.TS.Mobile.Sdk.PushRequestPayload {
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/ts/mobile/sdk/MobileApprovePushRequestPayload", typeof (MobileApprovePushRequestPayload));
 
-		internal static IntPtr class_ref {
+		internal static new IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;
 			}
