@@ -123,12 +123,18 @@ namespace Tests
             var inline = await ResultAsync(sdk.InvokeAnonymousPolicyWithInlineInvokeResponse(new JSONObject("{\"policyId\":\"terms\"}"), clientContext));
             var unnamed = await ErrorAsync(sdk.InvokeAnonymousPolicyWithInlineInvokeResponse(new JSONObject(), clientContext));
             var resumed = await ResultAsync(sdk.ResumeSuspendedControlFlow(new Suspension(), null, clientContext));
+            var running = sdk.InvokePolicy("transfer", null, clientContext);
+            var pin = await sdk.GenerateDebugPinForControlFlow(clientContext);
+            await running;
+            var noFlow = await ErrorAsync(sdk.GenerateDebugPinForControlFlow(clientContext));
             await sdk.ResetCurrentSession();
             var noSession = await ErrorAsync(sdk.InvokePolicy("transfer", null, clientContext));
 
             Assert.StartsWith("bank::terms:", inline.Token);
             Assert.Equal("InvalidInput", unnamed.ErrorCode.Name());
             Assert.StartsWith("bank:jack:resume:", resumed.Token);
+            Assert.Matches("^[0-9]{6}$", pin.ToString());
+            Assert.Equal("InvalidInput", noFlow.ErrorCode.Name());
             Assert.Equal("SessionRequired", noSession.ErrorCode.Name());
         }
 

@@ -130,6 +130,14 @@ namespace Tests
             Assert.Equal("AuthenticatorError", await RejectionAsync(services.SetDefaultAuthenticator(Of(AuthenticatorType.Fingerprint))));
             services.FinishSession();
             Assert.True((bool)await started);
+
+            var login = (await sdk.Authenticate("gail", "login", null, null)!).JavaCast<IAuthenticationResult>()!;
+            await sdk.Logout()!;
+            var withToken = sdk.StartAuthenticationConfigurationWithToken(login.Token, null)!;
+            Assert.True((bool)Of(AuthenticatorType.Pincode).Description.DefaultAuthenticator);
+            ((IAuthenticationConfigurationSessionServices)ui.Services!).FinishSession();
+            Assert.True((bool)await withToken);
+            Assert.Equal("InvalidInput", await RejectionAsync(sdk.StartAuthenticationConfigurationWithToken("bank:gail:login:0", null)!));
         }
 
         [Fact]

@@ -1,5 +1,5 @@
 // Stand-in for the Java side of the SDK's mobile approvals: the interfaces ApprovalManagementSessionServices,
-// ManagedMobileApproval and MobileApproval, and the classes PushRequestPayload and MobileApprovePushRequestPayload.
+// ManagedMobileApproval, MobileApproval and TargetDeviceDetails, and the classes PushRequestPayload and MobileApprovePushRequestPayload.
 using com.ts.mobile.sdk.util;
 
 namespace com.ts.mobile.sdk
@@ -13,6 +13,8 @@ namespace com.ts.mobile.sdk
         PromiseFuture requestRefreshApprovals();
 
         void finishSession();
+
+        UIContext getUiContext();
     }
 
     public interface ManagedMobileApproval
@@ -44,9 +46,15 @@ namespace com.ts.mobile.sdk
 
         android.location.Location getLocation();
 
+        TargetDeviceDetails getOriginDevice();
+
         MobileApprovalStatus getStatus();
 
         bool? isExpired();
+    }
+
+    public interface TargetDeviceDetails
+    {
     }
 
     public abstract class PushRequestPayload

@@ -17,6 +17,8 @@ namespace com.ts.mobile.sdk
         PromiseFuture requestRefreshAuthenticators();
 
         void finishSession();
+
+        UIContext getUiContext();
     }
 
     public interface ConfigurableAuthenticator

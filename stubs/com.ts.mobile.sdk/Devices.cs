@@ -1,5 +1,5 @@
-// Stand-in for the Java interfaces of the SDK's device management: DeviceManagementSessionServices, ManagedDevice and
-// DeviceInfo.
+// Stand-in for the Java interfaces of the SDK's device management: DeviceManagementSessionServices, ManagedDevice,
+// DeviceInfo and LocationAttributes.
 using com.ts.mobile.sdk.util;
 
 namespace com.ts.mobile.sdk
@@ -15,6 +15,8 @@ namespace com.ts.mobile.sdk
         PromiseFuture requestRefreshDevices();
 
         void finishSession();
+
+        UIContext getUiContext();
     }
 
     public interface ManagedDevice
@@ -44,8 +46,14 @@ namespace com.ts.mobile.sdk
 
         android.location.Location getLastAccessLocation();
 
+        LocationAttributes getLastAccessLocationAttributes();
+
         DeviceStatus getStatus();
 
         int? getUseCount();
+    }
+
+    public interface LocationAttributes
+    {
     }
 }

@@ -8,5 +8,11 @@ namespace com.ts.mobile.sdk
         string getAltLabel();
 
         bool? getIsPseudoAction();
+
+        java.util.List getEscapeOptions();
+
+        ActionEscapeOption escapeOptionById(string id);
+
+        UIContext getUiContext();
     }
 }

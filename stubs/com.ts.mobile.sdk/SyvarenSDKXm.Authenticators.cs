@@ -1,5 +1,7 @@
 // Part of the stand-in for com.ts.mobile.sdk.SyvarenSDKXm: authentication configuration. The current user's
-// authenticators on this device are registered, registered again, unregistered or made the default in the session.
+// authenticators on this device, or those of the user a token was issued to, are registered, registered again,
+// unregistered or made the default in the session.
+using System.Collections.Generic;
 using com.ts.mobile.sdk.impl;
 using com.ts.mobile.sdk.util;
 
@@ -9,7 +11,27 @@ namespace com.ts.mobile.sdk
     {
         public PromiseFuture startAuthenticationConfiguration(java.util.Map clientContext)
         {
-            return startSession("startAuthenticationConfiguration", null, clientContext, null, null, (handler, user) => handler.createAuthenticationConfigurationSession(user),
+            return startAuthenticationConfiguration("startAuthenticationConfiguration", null, null, clientContext);
+        }
+
+        /// <summary>
+        /// For the user a journey of this SDK issued the token to.
+        /// </summary>
+        public PromiseFuture startAuthenticationConfigurationWithToken(string token, java.util.Map clientContext)
+        {
+            string userId;
+            lock (sync)
+            {
+                userId = token == null ? null : tokenUsers.GetValueOrDefault(token);
+            }
+
+            return startAuthenticationConfiguration("startAuthenticationConfigurationWithToken", userId,
+                journey => userId == null ? error(AuthenticationErrorCode.InvalidInput, "This SDK issued no such token", journey) : null, clientContext);
+        }
+
+        private PromiseFuture startAuthenticationConfiguration(string name, string userId, System.Func<Journey, AuthenticationErrorImpl> check, java.util.Map clientContext)
+        {
+            return startSession(name, userId, clientContext, null, check, (handler, user) => handler.createAuthenticationConfigurationSession(user),
                 (UIAuthenticationConfigurationSession ui, Journey journey, UserAccount account, string deviceId) =>
                 {
                     var services = new AuthenticatorsServices(this, journey, account, deviceId, ui);

@@ -124,6 +124,11 @@ namespace com.ts.mobile.sdk
 
             protected abstract void endUi();
 
+            public UIContext getUiContext()
+            {
+                return uiContext;
+            }
+
             /// <summary>
             /// A call of the session: the change runs at once under the lock and gives the error that stops it, if any.
             /// </summary>

@@ -5,6 +5,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Security.Cryptography;
+using System.Text;
 using System.Threading.Tasks;
 using com.ts.mobile.sdk.impl;
 using com.ts.mobile.sdk.util;
@@ -15,10 +17,12 @@ namespace com.ts.mobile.sdk
     {
         private const string logTag = "SyvarenSDK";
         private static readonly TimeSpan roundTrip = TimeSpan.FromMilliseconds(40);
+        internal static readonly UIContext uiContext = new UIContextImpl();
 
         private readonly object sync = new object();
         private readonly Dictionary<string, UserRecord> users = new Dictionary<string, UserRecord>();
         private readonly Dictionary<string, org.json.JSONObject> plugins = new Dictionary<string, org.json.JSONObject>();
+        private readonly Dictionary<string, string> tokenUsers = new Dictionary<string, string>();
         private android.content.Context applicationContext;
         private SDKConnectionSettings connectionSettings;
         private bool initialized;
@@ -233,6 +237,23 @@ namespace com.ts.mobile.sdk
             {
                 journey.promise.reject(journey.error);
             }
+        }
+
+        /// <summary>
+        /// A six-digit PIN computed from the running journey's name, user and policy.
+        /// </summary>
+        public PromiseFuture generateDebugPinForControlFlow(java.util.Map clientContext)
+        {
+            var call = new Journey("generateDebugPinForControlFlow", null, null, null, clientContext, null);
+            Journey journey;
+            lock (sync)
+            {
+                journey = runningJourney;
+                call.error = journey == null ? error(AuthenticationErrorCode.InvalidInput, "No control flow is running", call) : null;
+            }
+
+            var hash = SHA256.HashData(Encoding.UTF8.GetBytes(string.Join(":", journey?.name, journey?.userId, journey?.policyId)));
+            return answer(call, (BitConverter.ToUInt32(hash) % 1000000).ToString("D6"));
         }
 
         public PromiseFuture logout()
@@ -489,6 +510,11 @@ namespace com.ts.mobile.sdk
                 {
                     var user = finish();
                     var token = string.Join(":", connectionSettings?.getAppId(), journey.userId, journey.policyId, ++tokenCounter);
+                    if (user != null)
+                    {
+                        tokenUsers[token] = user.userId;
+                    }
+
                     result = new AuthenticationResultImpl(token, user?.deviceId, journey.resultData());
                 }
             }

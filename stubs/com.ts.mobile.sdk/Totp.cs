@@ -7,6 +7,8 @@ namespace com.ts.mobile.sdk
         void startCodeGeneration();
 
         void finishSession();
+
+        UIContext getUiContext();
     }
 
     public interface TotpGenerationRequest

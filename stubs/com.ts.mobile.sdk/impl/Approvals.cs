@@ -55,6 +55,11 @@ namespace com.ts.mobile.sdk.impl
         /// </summary>
         public android.location.Location getLocation() => null;
 
+        /// <summary>
+        /// The stand-in's pushes name no origin device.
+        /// </summary>
+        public TargetDeviceDetails getOriginDevice() => null;
+
         public MobileApprovalStatus getStatus()
         {
             lock (this)

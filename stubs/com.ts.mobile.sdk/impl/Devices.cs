@@ -47,6 +47,8 @@ namespace com.ts.mobile.sdk.impl
         /// </summary>
         public android.location.Location getLastAccessLocation() => null;
 
+        public LocationAttributes getLastAccessLocationAttributes() => null;
+
         public DeviceStatus getStatus() => DeviceStatus.RecentlyUsed;
 
         public int? getUseCount() => useCount;

@@ -26,5 +26,23 @@ namespace com.ts.mobile.sdk.impl
         {
             return false;
         }
+
+        /// <summary>
+        /// The stand-in's control flows offer no escape.
+        /// </summary>
+        public java.util.List getEscapeOptions()
+        {
+            return new java.util.ArrayList();
+        }
+
+        public ActionEscapeOption escapeOptionById(string id)
+        {
+            return null;
+        }
+
+        public UIContext getUiContext()
+        {
+            return SyvarenSDKXm.uiContext;
+        }
     }
 }
