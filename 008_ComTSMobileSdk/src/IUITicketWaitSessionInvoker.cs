@@ -200,10 +200,13 @@ namespace Com.TS.Mobile.Sdk
             JValue* __args = stackalloc JValue[2];
             __args [0] = new JValue (actionContext == null ? IntPtr.Zero : ((Java.Lang.Object) actionContext).Handle);
             __args [1] = new JValue (native_clientContext);
-            JNIEnv.CallVoidMethod(((Java.Lang.Object) this).Handle, id_startSession_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_, __args);
-            // If this delete were left out, one local reference would leak per call for the rest
-            // of the JNI frame.
-            JNIEnv.DeleteLocalRef(native_clientContext);
+            try {
+                JNIEnv.CallVoidMethod(((Java.Lang.Object) this).Handle, id_startSession_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_, __args);
+            } finally {
+                // If this delete were left out, one local reference would leak per call for the rest
+                // of the JNI frame.
+                JNIEnv.DeleteLocalRef(native_clientContext);
+            }
         }
 
     }
