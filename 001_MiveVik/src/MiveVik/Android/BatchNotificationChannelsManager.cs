@@ -418,9 +418,14 @@ namespace MiveVik.Android
                 JValue* args = stackalloc JValue[2];
                 args[0] = new JValue(p0 == null ? IntPtr.Zero : p0.Handle);
                 args[1] = new JValue(nativeP1);
-                string result = JNIEnv.GetString(JNIEnv.CallObjectMethod(Handle, id_getChannelId_Lcom_batch_android_BatchPushPayload_Ljava_lang_String_, args), JniHandleOwnership.TransferLocalRef);
-                JNIEnv.DeleteLocalRef(nativeP1);
-                return result;
+                try
+                {
+                    return JNIEnv.GetString(JNIEnv.CallObjectMethod(Handle, id_getChannelId_Lcom_batch_android_BatchPushPayload_Ljava_lang_String_, args), JniHandleOwnership.TransferLocalRef);
+                }
+                finally
+                {
+                    JNIEnv.DeleteLocalRef(nativeP1);
+                }
             }
         }
     }
