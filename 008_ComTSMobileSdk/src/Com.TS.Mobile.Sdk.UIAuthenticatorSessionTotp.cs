@@ -154,8 +154,11 @@ namespace Com.TS.Mobile.Sdk
 			IntPtr native_targets = global::Android.Runtime.JavaList<ITotpTarget>.ToLocalJniHandle (targets);
 			global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [1];
 			__args [0] = new global::Android.Runtime.JValue (native_targets);
-			global::Android.Runtime.JNIEnv.CallVoidMethod (this.Handle, id_setTargetDevices_Ljava_util_List_, __args);
-			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_targets);
+			try {
+				global::Android.Runtime.JNIEnv.CallVoidMethod (this.Handle, id_setTargetDevices_Ljava_util_List_, __args);
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_targets);
+			}
 		}
 
 		static Delegate cb_setAvailableTargets_Ljava_util_List_;
@@ -184,8 +187,11 @@ namespace Com.TS.Mobile.Sdk
 			IntPtr native_targets = global::Android.Runtime.JavaList.ToLocalJniHandle (targets);
 			global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [1];
 			__args [0] = new global::Android.Runtime.JValue (native_targets);
-			global::Android.Runtime.JNIEnv.CallVoidMethod (this.Handle, id_setAvailableTargets_Ljava_util_List_, __args);
-			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_targets);
+			try {
+				global::Android.Runtime.JNIEnv.CallVoidMethod (this.Handle, id_setAvailableTargets_Ljava_util_List_, __args);
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_targets);
+			}
 		}
 
 		static Delegate cb_changeSessionModeToRegistrationAfterExpiration;
@@ -291,9 +297,11 @@ namespace Com.TS.Mobile.Sdk
 			__args [0] = new global::Android.Runtime.JValue ((error == null) ? IntPtr.Zero : error.Handle);
 			__args [1] = new global::Android.Runtime.JValue (native_validRecoveries);
 			__args [2] = new global::Android.Runtime.JValue ((defaultRecovery == null) ? IntPtr.Zero : defaultRecovery.Handle);
-			var __ret = global::Java.Lang.Object.GetObject<Com.TS.Mobile.Sdk.Util.PromiseFuture> (global::Android.Runtime.JNIEnv.CallObjectMethod (this.Handle, id_promiseRecoveryForError_Lcom_ts_mobile_sdk_AuthenticationError_Ljava_util_List_Lcom_ts_mobile_sdk_AuthenticationErrorRecovery_, __args), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
-			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_validRecoveries);
-			return __ret;
+			try {
+				return global::Java.Lang.Object.GetObject<Com.TS.Mobile.Sdk.Util.PromiseFuture> (global::Android.Runtime.JNIEnv.CallObjectMethod (this.Handle, id_promiseRecoveryForError_Lcom_ts_mobile_sdk_AuthenticationError_Ljava_util_List_Lcom_ts_mobile_sdk_AuthenticationErrorRecovery_, __args), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_validRecoveries);
+			}
 		}
 
 		static Delegate cb_startSession_Lcom_ts_mobile_sdk_AuthenticatorDescription_Lcom_ts_mobile_sdk_AuthenticatorSessionMode_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_;
@@ -331,8 +339,11 @@ namespace Com.TS.Mobile.Sdk
 			__args [1] = new global::Android.Runtime.JValue ((mode == null) ? IntPtr.Zero : mode.Handle);
 			__args [2] = new global::Android.Runtime.JValue ((actionContext == null) ? IntPtr.Zero : ((global::Java.Lang.Object) actionContext).Handle);
 			__args [3] = new global::Android.Runtime.JValue (native_clientContext);
-			global::Android.Runtime.JNIEnv.CallVoidMethod (this.Handle, id_startSession_Lcom_ts_mobile_sdk_AuthenticatorDescription_Lcom_ts_mobile_sdk_AuthenticatorSessionMode_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_, __args);
-			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_clientContext);
+			try {
+				global::Android.Runtime.JNIEnv.CallVoidMethod (this.Handle, id_startSession_Lcom_ts_mobile_sdk_AuthenticatorDescription_Lcom_ts_mobile_sdk_AuthenticatorSessionMode_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_, __args);
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_clientContext);
+			}
 		}
 	}
 }

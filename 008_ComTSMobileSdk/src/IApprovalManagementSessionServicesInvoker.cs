@@ -156,9 +156,11 @@ namespace Com.TS.Mobile.Sdk {
 			// A null approval is passed to Java as a null reference, not rejected here.
 			__args [0] = new JValue (approval == null ? IntPtr.Zero : ((global::Java.Lang.Object) approval).Handle);
 			__args [1] = new JValue (native_clientContext);
-			var __rm = global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.Util.PromiseFuture> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_approve_Lcom_ts_mobile_sdk_ManagedMobileApproval_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_clientContext);
-			return __rm;
+			try {
+				return global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.Util.PromiseFuture> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_approve_Lcom_ts_mobile_sdk_ManagedMobileApproval_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_clientContext);
+			}
 		}
 
 		static Delegate cb_deny_Lcom_ts_mobile_sdk_ManagedMobileApproval_;

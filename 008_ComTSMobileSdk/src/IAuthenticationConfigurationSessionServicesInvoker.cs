@@ -201,9 +201,11 @@ namespace Com.TS.Mobile.Sdk
             JValue* __args = stackalloc JValue [2];
             __args [0] = new JValue (authenticator == null ? IntPtr.Zero : ((global::Java.Lang.Object) authenticator).Handle);
             __args [1] = new JValue (native_clientContext);
-            var __rm = global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.Util.PromiseFuture>(JNIEnv.CallObjectMethod (Handle, id_registerAuthenticator_Lcom_ts_mobile_sdk_ConfigurableAuthenticator_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_clientContext);
-            return __rm;
+            try {
+                return global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.Util.PromiseFuture>(JNIEnv.CallObjectMethod (Handle, id_registerAuthenticator_Lcom_ts_mobile_sdk_ConfigurableAuthenticator_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_clientContext);
+            }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.ts.mobile.sdk']/interface[@name='AuthenticationConfigurationSessionServices']/method[@name='reregisterAuthenticator' and count(parameter)=2 and parameter[1][@type='com.ts.mobile.sdk.ConfigurableAuthenticator'] and parameter[2][@type='java.util.Map&lt;String, java.lang.Object&gt;']]"
@@ -215,9 +217,11 @@ namespace Com.TS.Mobile.Sdk
             JValue* __args = stackalloc JValue [2];
             __args [0] = new JValue (authenticator == null ? IntPtr.Zero : ((global::Java.Lang.Object) authenticator).Handle);
             __args [1] = new JValue (native_clientContext);
-            var __rm = global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.Util.PromiseFuture>(JNIEnv.CallObjectMethod (Handle, id_reregisterAuthenticator_Lcom_ts_mobile_sdk_ConfigurableAuthenticator_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_clientContext);
-            return __rm;
+            try {
+                return global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.Util.PromiseFuture>(JNIEnv.CallObjectMethod (Handle, id_reregisterAuthenticator_Lcom_ts_mobile_sdk_ConfigurableAuthenticator_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_clientContext);
+            }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.ts.mobile.sdk']/interface[@name='AuthenticationConfigurationSessionServices']/method[@name='setDefaultAuthenticator' and count(parameter)=1 and parameter[1][@type='com.ts.mobile.sdk.ConfigurableAuthenticator']]"
@@ -239,9 +243,11 @@ namespace Com.TS.Mobile.Sdk
             JValue* __args = stackalloc JValue [2];
             __args [0] = new JValue (authenticator == null ? IntPtr.Zero : ((global::Java.Lang.Object) authenticator).Handle);
             __args [1] = new JValue (native_clientContext);
-            var __rm = global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.Util.PromiseFuture>(JNIEnv.CallObjectMethod (Handle, id_unregisterAuthenticator_Lcom_ts_mobile_sdk_ConfigurableAuthenticator_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_clientContext);
-            return __rm;
+            try {
+                return global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.Util.PromiseFuture>(JNIEnv.CallObjectMethod (Handle, id_unregisterAuthenticator_Lcom_ts_mobile_sdk_ConfigurableAuthenticator_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_clientContext);
+            }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.ts.mobile.sdk']/interface[@name='AuthenticationConfigurationSessionServices']/method[@name='requestRefreshAuthenticators' and count(parameter)=0]"

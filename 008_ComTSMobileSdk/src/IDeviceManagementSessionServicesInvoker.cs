@@ -188,11 +188,13 @@ namespace Com.TS.Mobile.Sdk {
 			__args [0] = new JValue (native_clientContext);
 			// The result is wrapped before the argument reference is released. Entries in __args
 			// must follow the parameter order of the JNI signature.
-			var __rm = global::Java.Lang.Object.GetObject<Com.TS.Mobile.Sdk.Util.PromiseFuture> (JNIEnv.CallObjectMethod  (Handle, id_removeCurrentDeviceAndFinishSession_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
-			// Freed only after CallObjectMethod returns, because Java reads the map during the
-			// call.
-			JNIEnv.DeleteLocalRef (native_clientContext);
-			return __rm;
+			try {
+				return global::Java.Lang.Object.GetObject<Com.TS.Mobile.Sdk.Util.PromiseFuture> (JNIEnv.CallObjectMethod  (Handle, id_removeCurrentDeviceAndFinishSession_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				// Freed only after CallObjectMethod returns, because Java reads the map during the
+				// call.
+				JNIEnv.DeleteLocalRef (native_clientContext);
+			}
 		}
 
 		static Delegate cb_removeDevice_Lcom_ts_mobile_sdk_ManagedDevice_Ljava_util_Map_;
@@ -225,9 +227,11 @@ namespace Com.TS.Mobile.Sdk {
 			// reference to delete afterwards.
 			__args [0] = new JValue (device);
 			__args [1] = new JValue (native_clientContext);
-			var __rm = global::Java.Lang.Object.GetObject<Com.TS.Mobile.Sdk.Util.PromiseFuture> (JNIEnv.CallObjectMethod  (Handle, id_removeDevice_Lcom_ts_mobile_sdk_ManagedDevice_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_clientContext);
-			return __rm;
+			try {
+				return global::Java.Lang.Object.GetObject<Com.TS.Mobile.Sdk.Util.PromiseFuture> (JNIEnv.CallObjectMethod  (Handle, id_removeDevice_Lcom_ts_mobile_sdk_ManagedDevice_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_clientContext);
+			}
 		}
 
 		static Delegate cb_renameDevice_Lcom_ts_mobile_sdk_ManagedDevice_Ljava_lang_String_Ljava_util_Map_;
@@ -263,10 +267,12 @@ namespace Com.TS.Mobile.Sdk {
 			__args [0] = new JValue (device);
 			__args [1] = new JValue (native_newName);
 			__args [2] = new JValue (native_clientContext);
-			var __rm = global::Java.Lang.Object.GetObject<Com.TS.Mobile.Sdk.Util.PromiseFuture> (JNIEnv.CallObjectMethod  (Handle, id_renameDevice_Lcom_ts_mobile_sdk_ManagedDevice_Ljava_lang_String_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_newName);
-			JNIEnv.DeleteLocalRef (native_clientContext);
-			return __rm;
+			try {
+				return global::Java.Lang.Object.GetObject<Com.TS.Mobile.Sdk.Util.PromiseFuture> (JNIEnv.CallObjectMethod  (Handle, id_renameDevice_Lcom_ts_mobile_sdk_ManagedDevice_Ljava_lang_String_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_newName);
+				JNIEnv.DeleteLocalRef (native_clientContext);
+			}
 		}
 
 		static Delegate cb_requestRefreshDevices;

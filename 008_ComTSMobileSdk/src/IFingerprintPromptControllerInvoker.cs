@@ -171,8 +171,11 @@ namespace Com.TS.Mobile.Sdk {
 			// isError goes across as a boxed java.lang.Boolean object reference, matching the
 			// Ljava/lang/Boolean; signature rather than a primitive boolean.
 			__args [1] = new JValue (isError);
-			JNIEnv.CallVoidMethod  (Handle, id_setPrompt_Ljava_lang_String_Ljava_lang_Boolean_, __args);
-			JNIEnv.DeleteLocalRef (native_prompt);
+			try {
+				JNIEnv.CallVoidMethod  (Handle, id_setPrompt_Ljava_lang_String_Ljava_lang_Boolean_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_prompt);
+			}
 		}
 
 		static Delegate cb_setTitle_Ljava_lang_String_;
@@ -201,8 +204,11 @@ namespace Com.TS.Mobile.Sdk {
 			IntPtr native_title = JNIEnv.NewString (title);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_title);
-			JNIEnv.CallVoidMethod  (Handle, id_setTitle_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_title);
+			try {
+				JNIEnv.CallVoidMethod  (Handle, id_setTitle_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_title);
+			}
 		}
 
 		static Delegate cb_shouldReportOsLockAsSpecificError;

@@ -207,9 +207,11 @@ namespace Com.TS.Mobile.Sdk
             IntPtr native_p0 = JNIEnv.NewString (p0);
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (native_p0);
-            var __rm = global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.IActionEscapeOption>(JNIEnv.CallObjectMethod (Handle, id_escapeOptionById_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_p0);
-            return __rm;
+            try {
+                return global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.IActionEscapeOption>(JNIEnv.CallObjectMethod (Handle, id_escapeOptionById_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
         }
 
         static readonly JniPeerMembers _members = new XAPeerMembers ("com/ts/mobile/sdk/PolicyAction", typeof (IPolicyActionInvoker));

@@ -129,9 +129,11 @@ namespace Com.TS.Mobile.Sdk
             JValue* __args = stackalloc JValue [2];
             __args [0] = new JValue (native_instructions);
             __args [1] = new JValue (qrCodeFormat == null ? IntPtr.Zero : ((global::Java.Lang.Object) qrCodeFormat).Handle);
-            var __rm = global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.Util.PromiseFuture>(JNIEnv.CallObjectMethod (Handle, id_getScanQrResponse_Ljava_lang_String_Lcom_ts_mobile_sdk_QrCodeFormat_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_instructions);
-            return __rm;
+            try {
+                return global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.Util.PromiseFuture>(JNIEnv.CallObjectMethod (Handle, id_getScanQrResponse_Ljava_lang_String_Lcom_ts_mobile_sdk_QrCodeFormat_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_instructions);
+            }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.ts.mobile.sdk']/interface[@name='ScanQrSession']/method[@name='startSession' and count(parameter)=2 and parameter[1][@type='java.util.Map'] and parameter[2][@type='com.ts.mobile.sdk.PolicyAction']]"
@@ -143,8 +145,11 @@ namespace Com.TS.Mobile.Sdk
             JValue* __args = stackalloc JValue [2];
             __args [0] = new JValue (native_clientContext);
             __args [1] = new JValue (actionContext == null ? IntPtr.Zero : ((global::Java.Lang.Object) actionContext).Handle);
-            JNIEnv.CallVoidMethod (Handle, id_startSession_Ljava_util_Map_Lcom_ts_mobile_sdk_PolicyAction_, __args);
-            JNIEnv.DeleteLocalRef (native_clientContext);
+            try {
+                JNIEnv.CallVoidMethod (Handle, id_startSession_Ljava_util_Map_Lcom_ts_mobile_sdk_PolicyAction_, __args);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_clientContext);
+            }
         }
 
         static readonly JniPeerMembers _members = new XAPeerMembers ("com/ts/mobile/sdk/ScanQrSession", typeof (IScanQrSessionInvoker));

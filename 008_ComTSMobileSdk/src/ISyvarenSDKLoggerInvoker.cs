@@ -92,9 +92,12 @@ namespace Com.TS.Mobile.Sdk
             __args [0] = new JValue (level == null ? IntPtr.Zero : ((global::Java.Lang.Object) level).Handle);
             __args [1] = new JValue (native_category);
             __args [2] = new JValue (native_message);
-            JNIEnv.CallVoidMethod (Handle, id_log_Lcom_ts_mobile_sdk_LogLevel_Ljava_lang_String_Ljava_lang_String_, __args);
-            JNIEnv.DeleteLocalRef (native_category);
-            JNIEnv.DeleteLocalRef (native_message);
+            try {
+                JNIEnv.CallVoidMethod (Handle, id_log_Lcom_ts_mobile_sdk_LogLevel_Ljava_lang_String_Ljava_lang_String_, __args);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_category);
+                JNIEnv.DeleteLocalRef (native_message);
+            }
         }
 
         static readonly JniPeerMembers _members = new XAPeerMembers ("com/ts/mobile/sdk/SyvarenSDKLogger", typeof (ISyvarenSDKLoggerInvoker));

@@ -390,13 +390,15 @@ namespace Com.TS.Mobile.Sdk {
 			__args [3] = new JValue (native_p3);
 			// The result wrapper takes ownership of the returned local reference, so it is not in
 			// the delete list below.
-			var __ret = Java.Lang.Object.GetObject<PromiseFuture> (JNIEnv.CallObjectMethod (Handle, id_authenticate_Ljava_lang_String_Ljava_lang_String_Lorg_json_JSONObject_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
-			// These are freed after the call, not before, because Java reads the arguments during
-			// the call. Without this they would stay alive until the current JNI frame ends.
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
-			JNIEnv.DeleteLocalRef (native_p3);
-			return __ret;
+			try {
+				return Java.Lang.Object.GetObject<PromiseFuture> (JNIEnv.CallObjectMethod (Handle, id_authenticate_Ljava_lang_String_Ljava_lang_String_Lorg_json_JSONObject_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				// These are freed after the call, not before, because Java reads the arguments during
+				// the call. Without this they would stay alive until the current JNI frame ends.
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p3);
+			}
 		}
 
 		static Delegate GetAuthenticateWithOptions_Ljava_lang_String_Ljava_lang_String_Lorg_json_JSONObject_Ljava_util_Map_Lcom_ts_mobile_sdk_AuthenticateInvocationOptions_Handler ()
@@ -442,11 +444,13 @@ namespace Com.TS.Mobile.Sdk {
 			__args [3] = new JValue (native_p3);
 			// A null options object is passed to Java as null, not replaced with a default here.
 			__args [4] = new JValue (p4 == null ? IntPtr.Zero : p4.Handle);
-			var __ret = Java.Lang.Object.GetObject<PromiseFuture> (JNIEnv.CallObjectMethod (Handle, id_authenticateWithOptions_Ljava_lang_String_Ljava_lang_String_Lorg_json_JSONObject_Ljava_util_Map_Lcom_ts_mobile_sdk_AuthenticateInvocationOptions_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
-			JNIEnv.DeleteLocalRef (native_p3);
-			return __ret;
+			try {
+				return Java.Lang.Object.GetObject<PromiseFuture> (JNIEnv.CallObjectMethod (Handle, id_authenticateWithOptions_Ljava_lang_String_Ljava_lang_String_Lorg_json_JSONObject_Ljava_util_Map_Lcom_ts_mobile_sdk_AuthenticateInvocationOptions_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p3);
+			}
 		}
 
 		/// <summary>
@@ -487,10 +491,12 @@ namespace Com.TS.Mobile.Sdk {
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (p1 == null ? IntPtr.Zero : p1.Handle);
 			__args [2] = new JValue (native_p2);
-			var __ret = Java.Lang.Object.GetObject<PromiseFuture> (JNIEnv.CallObjectMethod (Handle, id_bind_Ljava_lang_String_Lorg_json_JSONObject_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p2);
-			return __ret;
+			try {
+				return Java.Lang.Object.GetObject<PromiseFuture> (JNIEnv.CallObjectMethod (Handle, id_bind_Ljava_lang_String_Lorg_json_JSONObject_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
 		}
 
 		/// <summary>
@@ -532,10 +538,12 @@ namespace Com.TS.Mobile.Sdk {
 			__args [1] = new JValue (p1 == null ? IntPtr.Zero : p1.Handle);
 			__args [2] = new JValue (native_p2);
 			__args [3] = new JValue (p3 == null ? IntPtr.Zero : p3.Handle);
-			var __ret = Java.Lang.Object.GetObject<PromiseFuture> (JNIEnv.CallObjectMethod (Handle, id_bindWithOptions_Ljava_lang_String_Lorg_json_JSONObject_Ljava_util_Map_Lcom_ts_mobile_sdk_BindInvocationOptions_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p2);
-			return __ret;
+			try {
+				return Java.Lang.Object.GetObject<PromiseFuture> (JNIEnv.CallObjectMethod (Handle, id_bindWithOptions_Ljava_lang_String_Lorg_json_JSONObject_Ljava_util_Map_Lcom_ts_mobile_sdk_BindInvocationOptions_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
 		}
 
 		/// <summary>
@@ -622,8 +630,11 @@ namespace Com.TS.Mobile.Sdk {
 			IntPtr native_userId = JNIEnv.NewString (userId);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_userId);
-			JNIEnv.CallVoidMethod (Handle, id_clearDataForUser_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_userId);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_clearDataForUser_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_userId);
+			}
 		}
 
 		static Delegate GetGenerateDebugPinForControlFlow_Ljava_util_Map_Handler ()
@@ -656,9 +667,11 @@ namespace Com.TS.Mobile.Sdk {
 			IntPtr native_p0 = JavaDictionary<string, Java.Lang.Object>.ToLocalJniHandle (p0);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_p0);
-			var __ret = Java.Lang.Object.GetObject<PromiseFuture> (JNIEnv.CallObjectMethod (Handle, id_generateDebugPinForControlFlow_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_p0);
-			return __ret;
+			try {
+				return Java.Lang.Object.GetObject<PromiseFuture> (JNIEnv.CallObjectMethod (Handle, id_generateDebugPinForControlFlow_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate GetGetUserInfo_Ljava_lang_String_Handler ()
@@ -691,9 +704,11 @@ namespace Com.TS.Mobile.Sdk {
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_p0);
-			var __ret = Java.Lang.Object.GetObject<IUserInfo> (JNIEnv.CallObjectMethod (Handle, id_getUserInfo_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_p0);
-			return __ret;
+			try {
+				return Java.Lang.Object.GetObject<IUserInfo> (JNIEnv.CallObjectMethod (Handle, id_getUserInfo_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate GetInitializeHandler ()
@@ -752,8 +767,11 @@ namespace Com.TS.Mobile.Sdk {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (p1 == null ? IntPtr.Zero : p1.Handle);
-			JNIEnv.CallVoidMethod (Handle, id_installPlugin_Ljava_lang_String_Lorg_json_JSONObject_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_installPlugin_Ljava_lang_String_Lorg_json_JSONObject_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate GetInvokeAnonymousPolicy_Ljava_lang_String_Lorg_json_JSONObject_Ljava_util_Map_Handler ()
@@ -790,10 +808,12 @@ namespace Com.TS.Mobile.Sdk {
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (p1 == null ? IntPtr.Zero : p1.Handle);
 			__args [2] = new JValue (native_p2);
-			var __ret = Java.Lang.Object.GetObject<PromiseFuture> (JNIEnv.CallObjectMethod (Handle, id_invokeAnonymousPolicy_Ljava_lang_String_Lorg_json_JSONObject_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p2);
-			return __ret;
+			try {
+				return Java.Lang.Object.GetObject<PromiseFuture> (JNIEnv.CallObjectMethod (Handle, id_invokeAnonymousPolicy_Ljava_lang_String_Lorg_json_JSONObject_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
 		}
 
 		static Delegate GetInvokeAnonymousPolicyWithInlineInvokeResponse_Lorg_json_JSONObject_Ljava_util_Map_Handler ()
@@ -827,9 +847,11 @@ namespace Com.TS.Mobile.Sdk {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0 == null ? IntPtr.Zero : p0.Handle);
 			__args [1] = new JValue (native_p1);
-			var __ret = Java.Lang.Object.GetObject<PromiseFuture> (JNIEnv.CallObjectMethod (Handle, id_invokeAnonymousPolicyWithInlineInvokeResponse_Lorg_json_JSONObject_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_p1);
-			return __ret;
+			try {
+				return Java.Lang.Object.GetObject<PromiseFuture> (JNIEnv.CallObjectMethod (Handle, id_invokeAnonymousPolicyWithInlineInvokeResponse_Lorg_json_JSONObject_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate GetInvokeAnonymousPolicyWithOptions_Ljava_lang_String_Lorg_json_JSONObject_Ljava_util_Map_Lcom_ts_mobile_sdk_AnonymousPolicyInvocationOptions_Handler ()
@@ -868,10 +890,12 @@ namespace Com.TS.Mobile.Sdk {
 			__args [1] = new JValue (p1 == null ? IntPtr.Zero : p1.Handle);
 			__args [2] = new JValue (native_p2);
 			__args [3] = new JValue (p3 == null ? IntPtr.Zero : p3.Handle);
-			var __ret = Java.Lang.Object.GetObject<PromiseFuture> (JNIEnv.CallObjectMethod (Handle, id_invokeAnonymousPolicyWithOptions_Ljava_lang_String_Lorg_json_JSONObject_Ljava_util_Map_Lcom_ts_mobile_sdk_AnonymousPolicyInvocationOptions_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p2);
-			return __ret;
+			try {
+				return Java.Lang.Object.GetObject<PromiseFuture> (JNIEnv.CallObjectMethod (Handle, id_invokeAnonymousPolicyWithOptions_Ljava_lang_String_Lorg_json_JSONObject_Ljava_util_Map_Lcom_ts_mobile_sdk_AnonymousPolicyInvocationOptions_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
 		}
 
 		static Delegate GetInvokePolicy_Ljava_lang_String_Lorg_json_JSONObject_Ljava_util_Map_Handler ()
@@ -909,10 +933,12 @@ namespace Com.TS.Mobile.Sdk {
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (p1 == null ? IntPtr.Zero : p1.Handle);
 			__args [2] = new JValue (native_p2);
-			var __ret = Java.Lang.Object.GetObject<PromiseFuture> (JNIEnv.CallObjectMethod (Handle, id_invokePolicy_Ljava_lang_String_Lorg_json_JSONObject_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p2);
-			return __ret;
+			try {
+				return Java.Lang.Object.GetObject<PromiseFuture> (JNIEnv.CallObjectMethod (Handle, id_invokePolicy_Ljava_lang_String_Lorg_json_JSONObject_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
 		}
 
 		static Delegate GetInvokePolicyWithOptions_Ljava_lang_String_Lorg_json_JSONObject_Ljava_util_Map_Lcom_ts_mobile_sdk_PolicyInvocationOptions_Handler ()
@@ -950,10 +976,12 @@ namespace Com.TS.Mobile.Sdk {
 			__args [1] = new JValue (p1 == null ? IntPtr.Zero : p1.Handle);
 			__args [2] = new JValue (native_p2);
 			__args [3] = new JValue (p3 == null ? IntPtr.Zero : p3.Handle);
-			var __ret = Java.Lang.Object.GetObject<PromiseFuture> (JNIEnv.CallObjectMethod (Handle, id_invokePolicyWithOptions_Ljava_lang_String_Lorg_json_JSONObject_Ljava_util_Map_Lcom_ts_mobile_sdk_PolicyInvocationOptions_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p2);
-			return __ret;
+			try {
+				return Java.Lang.Object.GetObject<PromiseFuture> (JNIEnv.CallObjectMethod (Handle, id_invokePolicyWithOptions_Ljava_lang_String_Lorg_json_JSONObject_Ljava_util_Map_Lcom_ts_mobile_sdk_PolicyInvocationOptions_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
 		}
 
 		static Delegate GetIsBoundForUser_Ljava_lang_String_Handler ()
@@ -986,9 +1014,11 @@ namespace Com.TS.Mobile.Sdk {
 			IntPtr native_userId = JNIEnv.NewString (userId);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_userId);
-			var __ret = Java.Lang.Object.GetObject<Java.Lang.Boolean> (JNIEnv.CallObjectMethod (Handle, id_isBoundForUser_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_userId);
-			return __ret;
+			try {
+				return Java.Lang.Object.GetObject<Java.Lang.Boolean> (JNIEnv.CallObjectMethod (Handle, id_isBoundForUser_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_userId);
+			}
 		}
 
 		static Delegate GetIsTotpProvisionedForUser_Ljava_lang_String_Ljava_lang_String_Handler ()
@@ -1024,10 +1054,12 @@ namespace Com.TS.Mobile.Sdk {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_userId);
 			__args [1] = new JValue (native_generatorName);
-			var __ret = Java.Lang.Object.GetObject<Java.Lang.Boolean> (JNIEnv.CallObjectMethod (Handle, id_isTotpProvisionedForUser_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_userId);
-			JNIEnv.DeleteLocalRef (native_generatorName);
-			return __ret;
+			try {
+				return Java.Lang.Object.GetObject<Java.Lang.Boolean> (JNIEnv.CallObjectMethod (Handle, id_isTotpProvisionedForUser_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_userId);
+				JNIEnv.DeleteLocalRef (native_generatorName);
+			}
 		}
 
 		static Delegate GetLogoutHandler ()
@@ -1150,9 +1182,11 @@ namespace Com.TS.Mobile.Sdk {
 			__args [0] = new JValue (p0 == null ? IntPtr.Zero : p0.Handle);
 			__args [1] = new JValue (p1 == null ? IntPtr.Zero : p1.Handle);
 			__args [2] = new JValue (native_p2);
-			var __ret = Java.Lang.Object.GetObject<PromiseFuture> (JNIEnv.CallObjectMethod (Handle, id_resumeSuspendedControlFlow_Lcom_ts_mobile_sdk_SuspensionContext_Lorg_json_JSONObject_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_p2);
-			return __ret;
+			try {
+				return Java.Lang.Object.GetObject<PromiseFuture> (JNIEnv.CallObjectMethod (Handle, id_resumeSuspendedControlFlow_Lcom_ts_mobile_sdk_SuspensionContext_Lorg_json_JSONObject_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
 		}
 
 		static Delegate GetSetClientApiLevel_Ljava_lang_Integer_Handler ()
@@ -1270,8 +1304,11 @@ namespace Com.TS.Mobile.Sdk {
 			IntPtr native_enabledCollectors = JavaList<CollectorType>.ToLocalJniHandle (enabledCollectors);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_enabledCollectors);
-			JNIEnv.CallVoidMethod (Handle, id_setEnabledCollectors_Ljava_util_List_, __args);
-			JNIEnv.DeleteLocalRef (native_enabledCollectors);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_setEnabledCollectors_Ljava_util_List_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_enabledCollectors);
+			}
 		}
 
 		static Delegate GetSetExternalLogger_Lcom_ts_mobile_sdk_SyvarenSDKLogger_Handler ()
@@ -1367,9 +1404,11 @@ namespace Com.TS.Mobile.Sdk {
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_p0);
-			var __ret = Java.Lang.Object.GetObject<PromiseFuture> (JNIEnv.CallObjectMethod (Handle, id_setLocale_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_p0);
-			return __ret;
+			try {
+				return Java.Lang.Object.GetObject<PromiseFuture> (JNIEnv.CallObjectMethod (Handle, id_setLocale_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate GetSetLogLevel_Lcom_ts_mobile_sdk_LogLevel_Handler ()
@@ -1428,8 +1467,11 @@ namespace Com.TS.Mobile.Sdk {
 			IntPtr native_pushToken = JNIEnv.NewString (pushToken);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_pushToken);
-			JNIEnv.CallVoidMethod (Handle, id_setPushToken_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_pushToken);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_setPushToken_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_pushToken);
+			}
 		}
 
 		static Delegate GetSetTransportProvider_Lcom_ts_mobile_sdk_TransportProvider_Handler ()
@@ -1547,9 +1589,11 @@ namespace Com.TS.Mobile.Sdk {
 			IntPtr native_clientContext = JavaDictionary<string, Java.Lang.Object>.ToLocalJniHandle (clientContext);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_clientContext);
-			var __ret = Java.Lang.Object.GetObject<PromiseFuture> (JNIEnv.CallObjectMethod (Handle, id_startApprovalsSessionForCurrentSession_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_clientContext);
-			return __ret;
+			try {
+				return Java.Lang.Object.GetObject<PromiseFuture> (JNIEnv.CallObjectMethod (Handle, id_startApprovalsSessionForCurrentSession_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_clientContext);
+			}
 		}
 
 		static Delegate GetStartApprovalsSessionForPushedRequest_Lcom_ts_mobile_sdk_MobileApprovePushRequestPayload_Ljava_util_Map_Handler ()
@@ -1582,9 +1626,11 @@ namespace Com.TS.Mobile.Sdk {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (pushRequestPayload == null ? IntPtr.Zero : pushRequestPayload.Handle);
 			__args [1] = new JValue (native_clientContext);
-			var __ret = Java.Lang.Object.GetObject<PromiseFuture> (JNIEnv.CallObjectMethod (Handle, id_startApprovalsSessionForPushedRequest_Lcom_ts_mobile_sdk_MobileApprovePushRequestPayload_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_clientContext);
-			return __ret;
+			try {
+				return Java.Lang.Object.GetObject<PromiseFuture> (JNIEnv.CallObjectMethod (Handle, id_startApprovalsSessionForPushedRequest_Lcom_ts_mobile_sdk_MobileApprovePushRequestPayload_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_clientContext);
+			}
 		}
 
 		static Delegate GetStartApprovalsSessionForPushedRequestWithOptions_Lcom_ts_mobile_sdk_MobileApprovePushRequestPayload_Ljava_util_Map_Lcom_ts_mobile_sdk_ApprovalPolicyInvocationOptions_Handler ()
@@ -1620,9 +1666,11 @@ namespace Com.TS.Mobile.Sdk {
 			__args [0] = new JValue (p0 == null ? IntPtr.Zero : p0.Handle);
 			__args [1] = new JValue (native_p1);
 			__args [2] = new JValue (p2 == null ? IntPtr.Zero : p2.Handle);
-			var __ret = Java.Lang.Object.GetObject<PromiseFuture> (JNIEnv.CallObjectMethod (Handle, id_startApprovalsSessionForPushedRequestWithOptions_Lcom_ts_mobile_sdk_MobileApprovePushRequestPayload_Ljava_util_Map_Lcom_ts_mobile_sdk_ApprovalPolicyInvocationOptions_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_p1);
-			return __ret;
+			try {
+				return Java.Lang.Object.GetObject<PromiseFuture> (JNIEnv.CallObjectMethod (Handle, id_startApprovalsSessionForPushedRequestWithOptions_Lcom_ts_mobile_sdk_MobileApprovePushRequestPayload_Ljava_util_Map_Lcom_ts_mobile_sdk_ApprovalPolicyInvocationOptions_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate GetStartAuthenticationConfiguration_Ljava_util_Map_Handler ()
@@ -1653,9 +1701,11 @@ namespace Com.TS.Mobile.Sdk {
 			IntPtr native_clientContext = JavaDictionary<string, Java.Lang.Object>.ToLocalJniHandle (clientContext);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_clientContext);
-			var __ret = Java.Lang.Object.GetObject<PromiseFuture> (JNIEnv.CallObjectMethod (Handle, id_startAuthenticationConfiguration_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_clientContext);
-			return __ret;
+			try {
+				return Java.Lang.Object.GetObject<PromiseFuture> (JNIEnv.CallObjectMethod (Handle, id_startAuthenticationConfiguration_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_clientContext);
+			}
 		}
 
 		static Delegate GetStartAuthenticationConfigurationWithToken_Ljava_lang_String_Ljava_util_Map_Handler ()
@@ -1691,10 +1741,12 @@ namespace Com.TS.Mobile.Sdk {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_configurationToken);
 			__args [1] = new JValue (native_clientContext);
-			var __ret = Java.Lang.Object.GetObject<PromiseFuture> (JNIEnv.CallObjectMethod (Handle, id_startAuthenticationConfigurationWithToken_Ljava_lang_String_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_configurationToken);
-			JNIEnv.DeleteLocalRef (native_clientContext);
-			return __ret;
+			try {
+				return Java.Lang.Object.GetObject<PromiseFuture> (JNIEnv.CallObjectMethod (Handle, id_startAuthenticationConfigurationWithToken_Ljava_lang_String_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_configurationToken);
+				JNIEnv.DeleteLocalRef (native_clientContext);
+			}
 		}
 
 		static Delegate GetStartDeviceManagementSession_Ljava_util_Map_Handler ()
@@ -1725,9 +1777,11 @@ namespace Com.TS.Mobile.Sdk {
 			IntPtr native_clientContext = JavaDictionary<string, Java.Lang.Object>.ToLocalJniHandle (clientContext);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_clientContext);
-			var __ret = Java.Lang.Object.GetObject<PromiseFuture> (JNIEnv.CallObjectMethod (Handle, id_startDeviceManagementSession_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_clientContext);
-			return __ret;
+			try {
+				return Java.Lang.Object.GetObject<PromiseFuture> (JNIEnv.CallObjectMethod (Handle, id_startDeviceManagementSession_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_clientContext);
+			}
 		}
 
 		static Delegate GetStartTotpSessionForUser_Ljava_lang_String_Ljava_lang_Boolean_Ljava_lang_String_Ljava_util_Map_Handler ()
@@ -1768,11 +1822,13 @@ namespace Com.TS.Mobile.Sdk {
 			__args [1] = new JValue (challengeBased == null ? IntPtr.Zero : challengeBased.Handle);
 			__args [2] = new JValue (native_generatorName);
 			__args [3] = new JValue (native_clientContext);
-			var __ret = Java.Lang.Object.GetObject<PromiseFuture> (JNIEnv.CallObjectMethod (Handle, id_startTotpSessionForUser_Ljava_lang_String_Ljava_lang_Boolean_Ljava_lang_String_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_userId);
-			JNIEnv.DeleteLocalRef (native_generatorName);
-			JNIEnv.DeleteLocalRef (native_clientContext);
-			return __ret;
+			try {
+				return Java.Lang.Object.GetObject<PromiseFuture> (JNIEnv.CallObjectMethod (Handle, id_startTotpSessionForUser_Ljava_lang_String_Ljava_lang_Boolean_Ljava_lang_String_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_userId);
+				JNIEnv.DeleteLocalRef (native_generatorName);
+				JNIEnv.DeleteLocalRef (native_clientContext);
+			}
 		}
 
 		static Delegate GetStartTotpSessionWithRequest_Lcom_ts_mobile_sdk_TotpGenerationRequest_Ljava_util_Map_Handler ()
@@ -1805,9 +1861,11 @@ namespace Com.TS.Mobile.Sdk {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0 == null ? IntPtr.Zero : p0.Handle);
 			__args [1] = new JValue (native_p1);
-			var __ret = Java.Lang.Object.GetObject<PromiseFuture> (JNIEnv.CallObjectMethod (Handle, id_startTotpSessionWithRequest_Lcom_ts_mobile_sdk_TotpGenerationRequest_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_p1);
-			return __ret;
+			try {
+				return Java.Lang.Object.GetObject<PromiseFuture> (JNIEnv.CallObjectMethod (Handle, id_startTotpSessionWithRequest_Lcom_ts_mobile_sdk_TotpGenerationRequest_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate GetTotpGenerationRequestForUserFromCanonicalString_Ljava_lang_String_Ljava_lang_String_Handler ()
@@ -1842,10 +1900,12 @@ namespace Com.TS.Mobile.Sdk {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (native_p1);
-			var __ret = Java.Lang.Object.GetObject<ITotpGenerationRequest> (JNIEnv.CallObjectMethod (Handle, id_totpGenerationRequestForUserFromCanonicalString_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
-			return __ret;
+			try {
+				return Java.Lang.Object.GetObject<ITotpGenerationRequest> (JNIEnv.CallObjectMethod (Handle, id_totpGenerationRequestForUserFromCanonicalString_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 	}
 }

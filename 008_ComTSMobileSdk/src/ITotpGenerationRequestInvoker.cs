@@ -201,8 +201,11 @@ namespace Com.TS.Mobile.Sdk
                 IntPtr native_value = JNIEnv.NewString (value);
                 JValue* __args = stackalloc JValue [1];
                 __args [0] = new JValue (native_value);
-                JNIEnv.CallVoidMethod (Handle, id_setChallenge_Ljava_lang_String_, __args);
-                JNIEnv.DeleteLocalRef (native_value);
+                try {
+                    JNIEnv.CallVoidMethod (Handle, id_setChallenge_Ljava_lang_String_, __args);
+                } finally {
+                    JNIEnv.DeleteLocalRef (native_value);
+                }
             }
         }
 
@@ -220,8 +223,11 @@ namespace Com.TS.Mobile.Sdk
                 IntPtr native_value = JNIEnv.NewString (value);
                 JValue* __args = stackalloc JValue [1];
                 __args [0] = new JValue (native_value);
-                JNIEnv.CallVoidMethod (Handle, id_setGeneratorName_Ljava_lang_String_, __args);
-                JNIEnv.DeleteLocalRef (native_value);
+                try {
+                    JNIEnv.CallVoidMethod (Handle, id_setGeneratorName_Ljava_lang_String_, __args);
+                } finally {
+                    JNIEnv.DeleteLocalRef (native_value);
+                }
             }
         }
 
@@ -256,8 +262,11 @@ namespace Com.TS.Mobile.Sdk
                 IntPtr native_value = JNIEnv.NewString (value);
                 JValue* __args = stackalloc JValue [1];
                 __args [0] = new JValue (native_value);
-                JNIEnv.CallVoidMethod (Handle, id_setUserId_Ljava_lang_String_, __args);
-                JNIEnv.DeleteLocalRef (native_value);
+                try {
+                    JNIEnv.CallVoidMethod (Handle, id_setUserId_Ljava_lang_String_, __args);
+                } finally {
+                    JNIEnv.DeleteLocalRef (native_value);
+                }
             }
         }
 

@@ -128,8 +128,11 @@ namespace Com.TS.Mobile.Sdk
             IntPtr native_approvals = global::Android.Runtime.JavaList<global::Com.TS.Mobile.Sdk.IManagedMobileApproval>.ToLocalJniHandle (approvals);
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (native_approvals);
-            JNIEnv.CallVoidMethod (Handle, id_setSessionApprovalsList_Ljava_util_List_, __args);
-            JNIEnv.DeleteLocalRef (native_approvals);
+            try {
+                JNIEnv.CallVoidMethod (Handle, id_setSessionApprovalsList_Ljava_util_List_, __args);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_approvals);
+            }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.ts.mobile.sdk']/class[@name='UIApprovalsSession']/method[@name='startSession' and count(parameter)=3 and parameter[1][@type='com.ts.mobile.sdk.ApprovalManagementSessionServices'] and parameter[2][@type='com.ts.mobile.sdk.PolicyAction'] and parameter[3][@type='java.util.Map&lt;java.lang.String, java.lang.Object&gt;']]"
@@ -142,8 +145,11 @@ namespace Com.TS.Mobile.Sdk
             __args [0] = new JValue (approvalManagementSessionServices == null ? IntPtr.Zero : ((global::Java.Lang.Object) approvalManagementSessionServices).Handle);
             __args [1] = new JValue (actionContext == null ? IntPtr.Zero : ((global::Java.Lang.Object) actionContext).Handle);
             __args [2] = new JValue (native_clientContext);
-            JNIEnv.CallVoidMethod (Handle, id_startSession_Lcom_ts_mobile_sdk_ApprovalManagementSessionServices_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_, __args);
-            JNIEnv.DeleteLocalRef (native_clientContext);
+            try {
+                JNIEnv.CallVoidMethod (Handle, id_startSession_Lcom_ts_mobile_sdk_ApprovalManagementSessionServices_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_, __args);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_clientContext);
+            }
         }
 
         static readonly JniPeerMembers _members = new XAPeerMembers ("com/ts/mobile/sdk/UIApprovalsSession", typeof (IUIApprovalsSessionInvoker));

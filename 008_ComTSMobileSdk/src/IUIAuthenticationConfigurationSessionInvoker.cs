@@ -128,8 +128,11 @@ namespace Com.TS.Mobile.Sdk
             IntPtr native_authenticators = global::Android.Runtime.JavaList<global::Com.TS.Mobile.Sdk.IConfigurableAuthenticator>.ToLocalJniHandle (authenticators);
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (native_authenticators);
-            JNIEnv.CallVoidMethod (Handle, id_setAuthenticatorsList_Ljava_util_List_, __args);
-            JNIEnv.DeleteLocalRef (native_authenticators);
+            try {
+                JNIEnv.CallVoidMethod (Handle, id_setAuthenticatorsList_Ljava_util_List_, __args);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_authenticators);
+            }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.ts.mobile.sdk']/class[@name='UIAuthenticationConfigurationSession']/method[@name='startSession' and count(parameter)=3 and parameter[1][@type='com.ts.mobile.sdk.AuthenticationConfigurationSessionServices'] and parameter[2][@type='com.ts.mobile.sdk.PolicyAction'] and parameter[3][@type='java.util.Map&lt;java.lang.String, java.lang.Object&gt;']]"
@@ -142,8 +145,11 @@ namespace Com.TS.Mobile.Sdk
             __args [0] = new JValue (authenticationConfigurationSessionServices == null ? IntPtr.Zero : ((global::Java.Lang.Object) authenticationConfigurationSessionServices).Handle);
             __args [1] = new JValue (actionContext == null ? IntPtr.Zero : ((global::Java.Lang.Object) actionContext).Handle);
             __args [2] = new JValue (native_clientContext);
-            JNIEnv.CallVoidMethod (Handle, id_startSession_Lcom_ts_mobile_sdk_AuthenticationConfigurationSessionServices_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_, __args);
-            JNIEnv.DeleteLocalRef (native_clientContext);
+            try {
+                JNIEnv.CallVoidMethod (Handle, id_startSession_Lcom_ts_mobile_sdk_AuthenticationConfigurationSessionServices_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_, __args);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_clientContext);
+            }
         }
 
         static readonly JniPeerMembers _members = new XAPeerMembers ("com/ts/mobile/sdk/UIAuthenticationConfigurationSession", typeof (IUIAuthenticationConfigurationSessionInvoker));

@@ -205,11 +205,13 @@ namespace Com.TS.Mobile.Sdk {
 			__args [0] = new JValue (error == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) error).Handle);
 			__args [1] = new JValue (native_validRecoveries);
 			__args [2] = new JValue (defaultRecovery == null ? IntPtr.Zero : ((global::Java.Lang.Object) defaultRecovery).Handle);
-			global::Com.TS.Mobile.Sdk.Util.PromiseFuture __ret = global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.Util.PromiseFuture> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_promiseRecoveryForError_Lcom_ts_mobile_sdk_AuthenticationError_Ljava_util_List_Lcom_ts_mobile_sdk_AuthenticationErrorRecovery_, __args), JniHandleOwnership.TransferLocalRef);
-			// Deleted only after the result has been wrapped, because the list reference must stay
-			// valid while the Java method runs.
-			JNIEnv.DeleteLocalRef (native_validRecoveries);
-			return __ret;
+			try {
+				return global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.Util.PromiseFuture> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_promiseRecoveryForError_Lcom_ts_mobile_sdk_AuthenticationError_Ljava_util_List_Lcom_ts_mobile_sdk_AuthenticationErrorRecovery_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				// Deleted only after the result has been wrapped, because the list reference must stay
+				// valid while the Java method runs.
+				JNIEnv.DeleteLocalRef (native_validRecoveries);
+			}
 		}
 
 		static Delegate cb_startSession_Lcom_ts_mobile_sdk_AuthenticatorDescription_Lcom_ts_mobile_sdk_AuthenticatorSessionMode_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_;
@@ -250,8 +252,11 @@ namespace Com.TS.Mobile.Sdk {
 			// Unlike the other arguments, the map is passed through the converted reference rather
 			// than an existing peer handle.
 			__args [3] = new JValue (native_clientContext);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_startSession_Lcom_ts_mobile_sdk_AuthenticatorDescription_Lcom_ts_mobile_sdk_AuthenticatorSessionMode_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_, __args);
-			JNIEnv.DeleteLocalRef (native_clientContext);
+			try {
+				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_startSession_Lcom_ts_mobile_sdk_AuthenticatorDescription_Lcom_ts_mobile_sdk_AuthenticatorSessionMode_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_clientContext);
+			}
 		}
 
 	}

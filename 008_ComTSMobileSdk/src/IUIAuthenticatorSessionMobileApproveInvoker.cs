@@ -128,8 +128,11 @@ namespace Com.TS.Mobile.Sdk {
 			__args [0] = new JValue (native_targets);
 			// A null managed argument is passed to Java as a null reference.
 			__args [1] = new JValue (otp == null ? IntPtr.Zero : ((global::Java.Lang.Object) otp).Handle);
-			JNIEnv.CallVoidMethod (Handle, id_setCreatedApprovalInfo_Ljava_util_List_Lcom_ts_mobile_sdk_MobileApproveOtp_, __args);
-			JNIEnv.DeleteLocalRef (native_targets);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_setCreatedApprovalInfo_Ljava_util_List_Lcom_ts_mobile_sdk_MobileApproveOtp_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_targets);
+			}
 		}
 
 		static Delegate cb_setAvailableTargets_Ljava_util_List_;
@@ -159,8 +162,11 @@ namespace Com.TS.Mobile.Sdk {
 			IntPtr native_targets = global::Android.Runtime.JavaList.ToLocalJniHandle (targets);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_targets);
-			JNIEnv.CallVoidMethod (Handle, id_setAvailableTargets_Ljava_util_List_, __args);
-			JNIEnv.DeleteLocalRef (native_targets);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_setAvailableTargets_Ljava_util_List_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_targets);
+			}
 		}
 
 		static Delegate cb_changeSessionModeToRegistrationAfterExpiration;
@@ -278,9 +284,11 @@ namespace Com.TS.Mobile.Sdk {
 			__args [2] = new JValue (defaultRecovery == null ? IntPtr.Zero : ((global::Java.Lang.Object) defaultRecovery).Handle);
 			// The result is wrapped before the list's local reference is deleted. The call has
 			// finished with its arguments by this point, so the order is harmless.
-			global::Com.TS.Mobile.Sdk.Util.PromiseFuture __ret = global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.Util.PromiseFuture> (JNIEnv.CallObjectMethod  (Handle, id_promiseRecoveryForError_Lcom_ts_mobile_sdk_AuthenticationError_Ljava_util_List_Lcom_ts_mobile_sdk_AuthenticationErrorRecovery_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_validRecoveries);
-			return __ret;
+			try {
+				return global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.Util.PromiseFuture> (JNIEnv.CallObjectMethod  (Handle, id_promiseRecoveryForError_Lcom_ts_mobile_sdk_AuthenticationError_Ljava_util_List_Lcom_ts_mobile_sdk_AuthenticationErrorRecovery_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_validRecoveries);
+			}
 		}
 
 		static Delegate cb_startSession_Lcom_ts_mobile_sdk_AuthenticatorDescription_Lcom_ts_mobile_sdk_AuthenticatorSessionMode_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_;
@@ -320,8 +328,11 @@ namespace Com.TS.Mobile.Sdk {
 			__args [1] = new JValue (mode == null ? IntPtr.Zero : ((global::Java.Lang.Object) mode).Handle);
 			__args [2] = new JValue (actionContext == null ? IntPtr.Zero : ((global::Java.Lang.Object) actionContext).Handle);
 			__args [3] = new JValue (native_clientContext);
-			JNIEnv.CallVoidMethod (Handle, id_startSession_Lcom_ts_mobile_sdk_AuthenticatorDescription_Lcom_ts_mobile_sdk_AuthenticatorSessionMode_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_, __args);
-			JNIEnv.DeleteLocalRef (native_clientContext);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_startSession_Lcom_ts_mobile_sdk_AuthenticatorDescription_Lcom_ts_mobile_sdk_AuthenticatorSessionMode_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_clientContext);
+			}
 		}
 
 	}

@@ -815,8 +815,11 @@ namespace Com.TS.Mobile.Sdk
             __args [0] = new JValue (error == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) error).Handle);
             __args [1] = new JValue (actionContext == null ? IntPtr.Zero : ((global::Java.Lang.Object) actionContext).Handle);
             __args [2] = new JValue (native_clientContext);
-            JNIEnv.CallVoidMethod (Handle, id_controlFlowActionEnded_Lcom_ts_mobile_sdk_AuthenticationError_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_, __args);
-            JNIEnv.DeleteLocalRef (native_clientContext);
+            try {
+                JNIEnv.CallVoidMethod (Handle, id_controlFlowActionEnded_Lcom_ts_mobile_sdk_AuthenticationError_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_, __args);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_clientContext);
+            }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.ts.mobile.sdk']/interface[@name='UIHandler']/method[@name='controlFlowActionStarting' and count(parameter)=2 and parameter[1][@type='com.ts.mobile.sdk.PolicyAction'] and parameter[2][@type='java.util.Map&lt;java.lang.String, java.lang.Object&gt;']]"
@@ -828,8 +831,11 @@ namespace Com.TS.Mobile.Sdk
             JValue* __args = stackalloc JValue [2];
             __args [0] = new JValue (actionContext == null ? IntPtr.Zero : ((global::Java.Lang.Object) actionContext).Handle);
             __args [1] = new JValue (native_clientContext);
-            JNIEnv.CallVoidMethod (Handle, id_controlFlowActionStarting_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_, __args);
-            JNIEnv.DeleteLocalRef (native_clientContext);
+            try {
+                JNIEnv.CallVoidMethod (Handle, id_controlFlowActionStarting_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_, __args);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_clientContext);
+            }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.ts.mobile.sdk']/interface[@name='UIHandler']/method[@name='controlFlowCancelled' and count(parameter)=1 and parameter[1][@type='java.util.Map&lt;java.lang.String, java.lang.Object&gt;']]"
@@ -840,8 +846,11 @@ namespace Com.TS.Mobile.Sdk
             IntPtr native_clientContext = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.ToLocalJniHandle (clientContext);
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (native_clientContext);
-            JNIEnv.CallVoidMethod (Handle, id_controlFlowCancelled_Ljava_util_Map_, __args);
-            JNIEnv.DeleteLocalRef (native_clientContext);
+            try {
+                JNIEnv.CallVoidMethod (Handle, id_controlFlowCancelled_Ljava_util_Map_, __args);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_clientContext);
+            }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.ts.mobile.sdk']/interface[@name='UIHandler']/method[@name='controlFlowEnded' and count(parameter)=2 and parameter[1][@type='com.ts.mobile.sdk.AuthenticationError'] and parameter[2][@type='java.util.Map&lt;java.lang.String, java.lang.Object&gt;']]"
@@ -853,8 +862,11 @@ namespace Com.TS.Mobile.Sdk
             JValue* __args = stackalloc JValue [2];
             __args [0] = new JValue (error == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) error).Handle);
             __args [1] = new JValue (native_clientContext);
-            JNIEnv.CallVoidMethod (Handle, id_controlFlowEnded_Lcom_ts_mobile_sdk_AuthenticationError_Ljava_util_Map_, __args);
-            JNIEnv.DeleteLocalRef (native_clientContext);
+            try {
+                JNIEnv.CallVoidMethod (Handle, id_controlFlowEnded_Lcom_ts_mobile_sdk_AuthenticationError_Ljava_util_Map_, __args);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_clientContext);
+            }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.ts.mobile.sdk']/interface[@name='UIHandler']/method[@name='controlFlowStarting' and count(parameter)=1 and parameter[1][@type='java.util.Map&lt;java.lang.String, java.lang.Object&gt;']]"
@@ -865,8 +877,11 @@ namespace Com.TS.Mobile.Sdk
             IntPtr native_clientContext = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.ToLocalJniHandle (clientContext);
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (native_clientContext);
-            JNIEnv.CallVoidMethod (Handle, id_controlFlowStarting_Ljava_util_Map_, __args);
-            JNIEnv.DeleteLocalRef (native_clientContext);
+            try {
+                JNIEnv.CallVoidMethod (Handle, id_controlFlowStarting_Ljava_util_Map_, __args);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_clientContext);
+            }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.ts.mobile.sdk']/interface[@name='UIHandler']/method[@name='controlOptionForCancellationRequestInSession' and count(parameter)=2 and parameter[1][@type='java.util.List&lt;com.ts.mobile.sdk.ControlRequestType&gt;'] and parameter[2][@type='com.ts.mobile.sdk.UIAuthenticatorSession']]"
@@ -878,9 +893,11 @@ namespace Com.TS.Mobile.Sdk
             JValue* __args = stackalloc JValue [2];
             __args [0] = new JValue (native_validOptions);
             __args [1] = new JValue (session == null ? IntPtr.Zero : ((global::Java.Lang.Object) session).Handle);
-            var __rm = global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.Util.PromiseFuture>(JNIEnv.CallObjectMethod (Handle, id_controlOptionForCancellationRequestInSession_Ljava_util_List_Lcom_ts_mobile_sdk_UIAuthenticatorSession_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_validOptions);
-            return __rm;
+            try {
+                return global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.Util.PromiseFuture>(JNIEnv.CallObjectMethod (Handle, id_controlOptionForCancellationRequestInSession_Ljava_util_List_Lcom_ts_mobile_sdk_UIAuthenticatorSession_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_validOptions);
+            }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.ts.mobile.sdk']/interface[@name='UIHandler']/method[@name='createApprovalsSession' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
@@ -891,9 +908,11 @@ namespace Com.TS.Mobile.Sdk
             IntPtr native_userId = JNIEnv.NewString (userId);
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (native_userId);
-            var __rm = global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.IUIApprovalsSession>(JNIEnv.CallObjectMethod (Handle, id_createApprovalsSession_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_userId);
-            return __rm;
+            try {
+                return global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.IUIApprovalsSession>(JNIEnv.CallObjectMethod (Handle, id_createApprovalsSession_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_userId);
+            }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.ts.mobile.sdk']/interface[@name='UIHandler']/method[@name='createAuthenticationConfigurationSession' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
@@ -904,9 +923,11 @@ namespace Com.TS.Mobile.Sdk
             IntPtr native_userId = JNIEnv.NewString (userId);
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (native_userId);
-            var __rm = global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.IUIAuthenticationConfigurationSession>(JNIEnv.CallObjectMethod (Handle, id_createAuthenticationConfigurationSession_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_userId);
-            return __rm;
+            try {
+                return global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.IUIAuthenticationConfigurationSession>(JNIEnv.CallObjectMethod (Handle, id_createAuthenticationConfigurationSession_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_userId);
+            }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.ts.mobile.sdk']/interface[@name='UIHandler']/method[@name='createDeviceBiometricsAuthSession' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
@@ -919,10 +940,12 @@ namespace Com.TS.Mobile.Sdk
             JValue* __args = stackalloc JValue [2];
             __args [0] = new JValue (native_p0);
             __args [1] = new JValue (native_p1);
-            var __rm = global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.IUIAuthenticatorSession>(JNIEnv.CallObjectMethod (Handle, id_createDeviceBiometricsAuthSession_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_p0);
-            JNIEnv.DeleteLocalRef (native_p1);
-            return __rm;
+            try {
+                return global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.IUIAuthenticatorSession>(JNIEnv.CallObjectMethod (Handle, id_createDeviceBiometricsAuthSession_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+                JNIEnv.DeleteLocalRef (native_p1);
+            }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.ts.mobile.sdk']/interface[@name='UIHandler']/method[@name='createDeviceManagementSession' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
@@ -933,9 +956,11 @@ namespace Com.TS.Mobile.Sdk
             IntPtr native_userId = JNIEnv.NewString (userId);
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (native_userId);
-            var __rm = global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.IUIDeviceManagementSession>(JNIEnv.CallObjectMethod (Handle, id_createDeviceManagementSession_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_userId);
-            return __rm;
+            try {
+                return global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.IUIDeviceManagementSession>(JNIEnv.CallObjectMethod (Handle, id_createDeviceManagementSession_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_userId);
+            }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.ts.mobile.sdk']/interface[@name='UIHandler']/method[@name='createFaceAuthSession' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
@@ -948,10 +973,12 @@ namespace Com.TS.Mobile.Sdk
             JValue* __args = stackalloc JValue [2];
             __args [0] = new JValue (native_title);
             __args [1] = new JValue (native_username);
-            var __rm = global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.IUIMultiInputAuthenticationSession>(JNIEnv.CallObjectMethod (Handle, id_createFaceAuthSession_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_title);
-            JNIEnv.DeleteLocalRef (native_username);
-            return __rm;
+            try {
+                return global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.IUIMultiInputAuthenticationSession>(JNIEnv.CallObjectMethod (Handle, id_createFaceAuthSession_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_title);
+                JNIEnv.DeleteLocalRef (native_username);
+            }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.ts.mobile.sdk']/interface[@name='UIHandler']/method[@name='createFido2AuthSession' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
@@ -964,10 +991,12 @@ namespace Com.TS.Mobile.Sdk
             JValue* __args = stackalloc JValue [2];
             __args [0] = new JValue (native_p0);
             __args [1] = new JValue (native_p1);
-            var __rm = global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.IUIAuthenticatorSession>(JNIEnv.CallObjectMethod (Handle, id_createFido2AuthSession_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_p0);
-            JNIEnv.DeleteLocalRef (native_p1);
-            return __rm;
+            try {
+                return global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.IUIAuthenticatorSession>(JNIEnv.CallObjectMethod (Handle, id_createFido2AuthSession_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+                JNIEnv.DeleteLocalRef (native_p1);
+            }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.ts.mobile.sdk']/interface[@name='UIHandler']/method[@name='createFingerprintAuthSession' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
@@ -980,10 +1009,12 @@ namespace Com.TS.Mobile.Sdk
             JValue* __args = stackalloc JValue [2];
             __args [0] = new JValue (native_title);
             __args [1] = new JValue (native_username);
-            var __rm = global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.IUIAuthenticatorSession>(JNIEnv.CallObjectMethod (Handle, id_createFingerprintAuthSession_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_title);
-            JNIEnv.DeleteLocalRef (native_username);
-            return __rm;
+            try {
+                return global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.IUIAuthenticatorSession>(JNIEnv.CallObjectMethod (Handle, id_createFingerprintAuthSession_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_title);
+                JNIEnv.DeleteLocalRef (native_username);
+            }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.ts.mobile.sdk']/interface[@name='UIHandler']/method[@name='createFingerprintPromptController' and count(parameter)=1 and parameter[1][@type='com.ts.mobile.sdk.UIAuthenticatorSession']]"
@@ -1005,9 +1036,11 @@ namespace Com.TS.Mobile.Sdk
             JValue* __args = stackalloc JValue [2];
             __args [0] = new JValue (native_p0);
             __args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-            var __rm = global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.IUIFormSession>(JNIEnv.CallObjectMethod (Handle, id_createFormSession_Ljava_lang_String_Lorg_json_JSONObject_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_p0);
-            return __rm;
+            try {
+                return global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.IUIFormSession>(JNIEnv.CallObjectMethod (Handle, id_createFormSession_Ljava_lang_String_Lorg_json_JSONObject_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.ts.mobile.sdk']/interface[@name='UIHandler']/method[@name='createMobileApproveAuthSession' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String']]"
@@ -1022,11 +1055,13 @@ namespace Com.TS.Mobile.Sdk
             __args [0] = new JValue (native_title);
             __args [1] = new JValue (native_username);
             __args [2] = new JValue (native_instructions);
-            var __rm = global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.IUIAuthenticatorSessionMobileApprove>(JNIEnv.CallObjectMethod (Handle, id_createMobileApproveAuthSession_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_title);
-            JNIEnv.DeleteLocalRef (native_username);
-            JNIEnv.DeleteLocalRef (native_instructions);
-            return __rm;
+            try {
+                return global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.IUIAuthenticatorSessionMobileApprove>(JNIEnv.CallObjectMethod (Handle, id_createMobileApproveAuthSession_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_title);
+                JNIEnv.DeleteLocalRef (native_username);
+                JNIEnv.DeleteLocalRef (native_instructions);
+            }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.ts.mobile.sdk']/interface[@name='UIHandler']/method[@name='createNativeFaceAuthSession' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
@@ -1039,10 +1074,12 @@ namespace Com.TS.Mobile.Sdk
             JValue* __args = stackalloc JValue [2];
             __args [0] = new JValue (native_title);
             __args [1] = new JValue (native_username);
-            var __rm = global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.IUIAuthenticatorSession>(JNIEnv.CallObjectMethod (Handle, id_createNativeFaceAuthSession_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_title);
-            JNIEnv.DeleteLocalRef (native_username);
-            return __rm;
+            try {
+                return global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.IUIAuthenticatorSession>(JNIEnv.CallObjectMethod (Handle, id_createNativeFaceAuthSession_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_title);
+                JNIEnv.DeleteLocalRef (native_username);
+            }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.ts.mobile.sdk']/interface[@name='UIHandler']/method[@name='createOtpAuthSession' and count(parameter)=4 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.util.List&lt;com.ts.mobile.sdk.OtpTarget&gt;'] and parameter[4][@type='com.ts.mobile.sdk.OtpTarget']]"
@@ -1058,11 +1095,13 @@ namespace Com.TS.Mobile.Sdk
             __args [1] = new JValue (native_username);
             __args [2] = new JValue (native_possibleTargets);
             __args [3] = new JValue (autoExecedTarget == null ? IntPtr.Zero : ((global::Java.Lang.Object) autoExecedTarget).Handle);
-            var __rm = global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.IUIAuthenticatorSessionOtp>(JNIEnv.CallObjectMethod (Handle, id_createOtpAuthSession_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_Lcom_ts_mobile_sdk_OtpTarget_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_title);
-            JNIEnv.DeleteLocalRef (native_username);
-            JNIEnv.DeleteLocalRef (native_possibleTargets);
-            return __rm;
+            try {
+                return global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.IUIAuthenticatorSessionOtp>(JNIEnv.CallObjectMethod (Handle, id_createOtpAuthSession_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_Lcom_ts_mobile_sdk_OtpTarget_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_title);
+                JNIEnv.DeleteLocalRef (native_username);
+                JNIEnv.DeleteLocalRef (native_possibleTargets);
+            }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.ts.mobile.sdk']/interface[@name='UIHandler']/method[@name='createPasswordAuthSession' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
@@ -1075,10 +1114,12 @@ namespace Com.TS.Mobile.Sdk
             JValue* __args = stackalloc JValue [2];
             __args [0] = new JValue (native_title);
             __args [1] = new JValue (native_username);
-            var __rm = global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.IUIAuthenticatorSession>(JNIEnv.CallObjectMethod (Handle, id_createPasswordAuthSession_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_title);
-            JNIEnv.DeleteLocalRef (native_username);
-            return __rm;
+            try {
+                return global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.IUIAuthenticatorSession>(JNIEnv.CallObjectMethod (Handle, id_createPasswordAuthSession_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_title);
+                JNIEnv.DeleteLocalRef (native_username);
+            }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.ts.mobile.sdk']/interface[@name='UIHandler']/method[@name='createPatternAuthSession' and count(parameter)=4 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.Integer'] and parameter[4][@type='java.lang.Integer']]"
@@ -1093,10 +1134,12 @@ namespace Com.TS.Mobile.Sdk
             __args [1] = new JValue (native_username);
             __args [2] = new JValue (gridWidth == null ? IntPtr.Zero : ((global::Java.Lang.Object) gridWidth).Handle);
             __args [3] = new JValue (gridHeight == null ? IntPtr.Zero : ((global::Java.Lang.Object) gridHeight).Handle);
-            var __rm = global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.IUIAuthenticatorSession>(JNIEnv.CallObjectMethod (Handle, id_createPatternAuthSession_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Integer_Ljava_lang_Integer_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_title);
-            JNIEnv.DeleteLocalRef (native_username);
-            return __rm;
+            try {
+                return global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.IUIAuthenticatorSession>(JNIEnv.CallObjectMethod (Handle, id_createPatternAuthSession_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Integer_Ljava_lang_Integer_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_title);
+                JNIEnv.DeleteLocalRef (native_username);
+            }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.ts.mobile.sdk']/interface[@name='UIHandler']/method[@name='createPinAuthSession' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.Integer']]"
@@ -1110,10 +1153,12 @@ namespace Com.TS.Mobile.Sdk
             __args [0] = new JValue (native_title);
             __args [1] = new JValue (native_username);
             __args [2] = new JValue (pinLength == null ? IntPtr.Zero : ((global::Java.Lang.Object) pinLength).Handle);
-            var __rm = global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.IUIAuthenticatorSession>(JNIEnv.CallObjectMethod (Handle, id_createPinAuthSession_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Integer_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_title);
-            JNIEnv.DeleteLocalRef (native_username);
-            return __rm;
+            try {
+                return global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.IUIAuthenticatorSession>(JNIEnv.CallObjectMethod (Handle, id_createPinAuthSession_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Integer_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_title);
+                JNIEnv.DeleteLocalRef (native_username);
+            }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.ts.mobile.sdk']/interface[@name='UIHandler']/method[@name='createPlaceholderAuthSession' and count(parameter)=6 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='java.lang.String'] and parameter[5][@type='java.lang.String'] and parameter[6][@type='java.lang.String']]"
@@ -1134,14 +1179,16 @@ namespace Com.TS.Mobile.Sdk
             __args [3] = new JValue (native_username);
             __args [4] = new JValue (native_authenticatorConfiguredData);
             __args [5] = new JValue (native_serverPayload);
-            var __rm = global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.IUIAuthenticatorSession>(JNIEnv.CallObjectMethod (Handle, id_createPlaceholderAuthSession_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_placeholderName);
-            JNIEnv.DeleteLocalRef (native_placeholderType);
-            JNIEnv.DeleteLocalRef (native_title);
-            JNIEnv.DeleteLocalRef (native_username);
-            JNIEnv.DeleteLocalRef (native_authenticatorConfiguredData);
-            JNIEnv.DeleteLocalRef (native_serverPayload);
-            return __rm;
+            try {
+                return global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.IUIAuthenticatorSession>(JNIEnv.CallObjectMethod (Handle, id_createPlaceholderAuthSession_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_placeholderName);
+                JNIEnv.DeleteLocalRef (native_placeholderType);
+                JNIEnv.DeleteLocalRef (native_title);
+                JNIEnv.DeleteLocalRef (native_username);
+                JNIEnv.DeleteLocalRef (native_authenticatorConfiguredData);
+                JNIEnv.DeleteLocalRef (native_serverPayload);
+            }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.ts.mobile.sdk']/interface[@name='UIHandler']/method[@name='createRegistrationPromotionSession' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.ts.mobile.sdk.PolicyAction']]"
@@ -1153,9 +1200,11 @@ namespace Com.TS.Mobile.Sdk
             JValue* __args = stackalloc JValue [2];
             __args [0] = new JValue (native_userId);
             __args [1] = new JValue (actionContext == null ? IntPtr.Zero : ((global::Java.Lang.Object) actionContext).Handle);
-            var __rm = global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.IUIPromotionSession>(JNIEnv.CallObjectMethod (Handle, id_createRegistrationPromotionSession_Ljava_lang_String_Lcom_ts_mobile_sdk_PolicyAction_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_userId);
-            return __rm;
+            try {
+                return global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.IUIPromotionSession>(JNIEnv.CallObjectMethod (Handle, id_createRegistrationPromotionSession_Ljava_lang_String_Lcom_ts_mobile_sdk_PolicyAction_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_userId);
+            }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.ts.mobile.sdk']/interface[@name='UIHandler']/method[@name='createScanQrSession' and count(parameter)=2 and parameter[1][@type='com.ts.mobile.sdk.PolicyAction'] and parameter[2][@type='java.util.Map&lt;java.lang.String, java.lang.Object&gt;']]"
@@ -1167,9 +1216,11 @@ namespace Com.TS.Mobile.Sdk
             JValue* __args = stackalloc JValue [2];
             __args [0] = new JValue (actionContext == null ? IntPtr.Zero : ((global::Java.Lang.Object) actionContext).Handle);
             __args [1] = new JValue (native_clientContext);
-            var __rm = global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.IScanQrSession>(JNIEnv.CallObjectMethod (Handle, id_createScanQrSession_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_clientContext);
-            return __rm;
+            try {
+                return global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.IScanQrSession>(JNIEnv.CallObjectMethod (Handle, id_createScanQrSession_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_clientContext);
+            }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.ts.mobile.sdk']/interface[@name='UIHandler']/method[@name='createSecurityQuestionAuthSession' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
@@ -1182,10 +1233,12 @@ namespace Com.TS.Mobile.Sdk
             JValue* __args = stackalloc JValue [2];
             __args [0] = new JValue (native_title);
             __args [1] = new JValue (native_username);
-            var __rm = global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.IUIMultiInputAuthenticationSession>(JNIEnv.CallObjectMethod (Handle, id_createSecurityQuestionAuthSession_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_title);
-            JNIEnv.DeleteLocalRef (native_username);
-            return __rm;
+            try {
+                return global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.IUIMultiInputAuthenticationSession>(JNIEnv.CallObjectMethod (Handle, id_createSecurityQuestionAuthSession_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_title);
+                JNIEnv.DeleteLocalRef (native_username);
+            }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.ts.mobile.sdk']/interface[@name='UIHandler']/method[@name='createTicketWaitSession' and count(parameter)=2 and parameter[1][@type='com.ts.mobile.sdk.PolicyAction'] and parameter[2][@type='java.util.Map&lt;java.lang.String, java.lang.Object&gt;']]"
@@ -1197,9 +1250,11 @@ namespace Com.TS.Mobile.Sdk
             JValue* __args = stackalloc JValue [2];
             __args [0] = new JValue (actionContext == null ? IntPtr.Zero : ((global::Java.Lang.Object) actionContext).Handle);
             __args [1] = new JValue (native_clientContext);
-            var __rm = global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.IUITicketWaitSession>(JNIEnv.CallObjectMethod (Handle, id_createTicketWaitSession_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_clientContext);
-            return __rm;
+            try {
+                return global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.IUITicketWaitSession>(JNIEnv.CallObjectMethod (Handle, id_createTicketWaitSession_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_clientContext);
+            }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.ts.mobile.sdk']/interface[@name='UIHandler']/method[@name='createTotpAuthSession' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
@@ -1212,10 +1267,12 @@ namespace Com.TS.Mobile.Sdk
             JValue* __args = stackalloc JValue [2];
             __args [0] = new JValue (native_title);
             __args [1] = new JValue (native_username);
-            var __rm = global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.IUIAuthenticatorSessionTotp>(JNIEnv.CallObjectMethod (Handle, id_createTotpAuthSession_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_title);
-            JNIEnv.DeleteLocalRef (native_username);
-            return __rm;
+            try {
+                return global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.IUIAuthenticatorSessionTotp>(JNIEnv.CallObjectMethod (Handle, id_createTotpAuthSession_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_title);
+                JNIEnv.DeleteLocalRef (native_username);
+            }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.ts.mobile.sdk']/interface[@name='UIHandler']/method[@name='createTotpGenerationSession' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
@@ -1228,10 +1285,12 @@ namespace Com.TS.Mobile.Sdk
             JValue* __args = stackalloc JValue [2];
             __args [0] = new JValue (native_userId);
             __args [1] = new JValue (native_generatorName);
-            var __rm = global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.IUITotpGenerationSession>(JNIEnv.CallObjectMethod (Handle, id_createTotpGenerationSession_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_userId);
-            JNIEnv.DeleteLocalRef (native_generatorName);
-            return __rm;
+            try {
+                return global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.IUITotpGenerationSession>(JNIEnv.CallObjectMethod (Handle, id_createTotpGenerationSession_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_userId);
+                JNIEnv.DeleteLocalRef (native_generatorName);
+            }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.ts.mobile.sdk']/interface[@name='UIHandler']/method[@name='createVoiceAuthSession' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
@@ -1244,10 +1303,12 @@ namespace Com.TS.Mobile.Sdk
             JValue* __args = stackalloc JValue [2];
             __args [0] = new JValue (native_title);
             __args [1] = new JValue (native_username);
-            var __rm = global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.IUIMultiInputAuthenticationSession>(JNIEnv.CallObjectMethod (Handle, id_createVoiceAuthSession_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_title);
-            JNIEnv.DeleteLocalRef (native_username);
-            return __rm;
+            try {
+                return global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.IUIMultiInputAuthenticationSession>(JNIEnv.CallObjectMethod (Handle, id_createVoiceAuthSession_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_title);
+                JNIEnv.DeleteLocalRef (native_username);
+            }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.ts.mobile.sdk']/interface[@name='UIHandler']/method[@name='endActivityIndicator' and count(parameter)=2 and parameter[1][@type='com.ts.mobile.sdk.PolicyAction'] and parameter[2][@type='java.util.Map&lt;java.lang.String, java.lang.Object&gt;']]"
@@ -1259,8 +1320,11 @@ namespace Com.TS.Mobile.Sdk
             JValue* __args = stackalloc JValue [2];
             __args [0] = new JValue (actionContext == null ? IntPtr.Zero : ((global::Java.Lang.Object) actionContext).Handle);
             __args [1] = new JValue (native_clientContext);
-            JNIEnv.CallVoidMethod (Handle, id_endActivityIndicator_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_, __args);
-            JNIEnv.DeleteLocalRef (native_clientContext);
+            try {
+                JNIEnv.CallVoidMethod (Handle, id_endActivityIndicator_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_, __args);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_clientContext);
+            }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.ts.mobile.sdk']/interface[@name='UIHandler']/method[@name='getConfirmationInput' and count(parameter)=6 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='java.lang.String'] and parameter[5][@type='com.ts.mobile.sdk.PolicyAction'] and parameter[6][@type='java.util.Map&lt;java.lang.String, java.lang.Object&gt;']]"
@@ -1280,13 +1344,15 @@ namespace Com.TS.Mobile.Sdk
             __args [3] = new JValue (native_cancelText);
             __args [4] = new JValue (actionContext == null ? IntPtr.Zero : ((global::Java.Lang.Object) actionContext).Handle);
             __args [5] = new JValue (native_clientContext);
-            var __rm = global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.Util.PromiseFuture>(JNIEnv.CallObjectMethod (Handle, id_getConfirmationInput_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_title);
-            JNIEnv.DeleteLocalRef (native_text);
-            JNIEnv.DeleteLocalRef (native_continueText);
-            JNIEnv.DeleteLocalRef (native_cancelText);
-            JNIEnv.DeleteLocalRef (native_clientContext);
-            return __rm;
+            try {
+                return global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.Util.PromiseFuture>(JNIEnv.CallObjectMethod (Handle, id_getConfirmationInput_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_title);
+                JNIEnv.DeleteLocalRef (native_text);
+                JNIEnv.DeleteLocalRef (native_continueText);
+                JNIEnv.DeleteLocalRef (native_cancelText);
+                JNIEnv.DeleteLocalRef (native_clientContext);
+            }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.ts.mobile.sdk']/interface[@name='UIHandler']/method[@name='getInformationResponse' and count(parameter)=5 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='com.ts.mobile.sdk.PolicyAction'] and parameter[5][@type='java.util.Map&lt;java.lang.String, java.lang.Object&gt;']]"
@@ -1304,12 +1370,14 @@ namespace Com.TS.Mobile.Sdk
             __args [2] = new JValue (native_continueText);
             __args [3] = new JValue (actionContext == null ? IntPtr.Zero : ((global::Java.Lang.Object) actionContext).Handle);
             __args [4] = new JValue (native_clientContext);
-            var __rm = global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.Util.PromiseFuture>(JNIEnv.CallObjectMethod (Handle, id_getInformationResponse_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_title);
-            JNIEnv.DeleteLocalRef (native_text);
-            JNIEnv.DeleteLocalRef (native_continueText);
-            JNIEnv.DeleteLocalRef (native_clientContext);
-            return __rm;
+            try {
+                return global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.Util.PromiseFuture>(JNIEnv.CallObjectMethod (Handle, id_getInformationResponse_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_title);
+                JNIEnv.DeleteLocalRef (native_text);
+                JNIEnv.DeleteLocalRef (native_continueText);
+                JNIEnv.DeleteLocalRef (native_clientContext);
+            }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.ts.mobile.sdk']/interface[@name='UIHandler']/method[@name='handleAuthenticatorUnregistration' and count(parameter)=4 and parameter[1][@type='com.ts.mobile.sdk.AuthenticatorDescription'] and parameter[2][@type='java.lang.Boolean'] and parameter[3][@type='com.ts.mobile.sdk.PolicyAction'] and parameter[4][@type='java.util.Map&lt;java.lang.String, java.lang.Object&gt;']]"
@@ -1323,9 +1391,11 @@ namespace Com.TS.Mobile.Sdk
             __args [1] = new JValue (isPlaceholder == null ? IntPtr.Zero : ((global::Java.Lang.Object) isPlaceholder).Handle);
             __args [2] = new JValue (actionContext == null ? IntPtr.Zero : ((global::Java.Lang.Object) actionContext).Handle);
             __args [3] = new JValue (native_clientContext);
-            var __rm = global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.Util.PromiseFuture>(JNIEnv.CallObjectMethod (Handle, id_handleAuthenticatorUnregistration_Lcom_ts_mobile_sdk_AuthenticatorDescription_Ljava_lang_Boolean_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_clientContext);
-            return __rm;
+            try {
+                return global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.Util.PromiseFuture>(JNIEnv.CallObjectMethod (Handle, id_handleAuthenticatorUnregistration_Lcom_ts_mobile_sdk_AuthenticatorDescription_Ljava_lang_Boolean_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_clientContext);
+            }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.ts.mobile.sdk']/interface[@name='UIHandler']/method[@name='handlePolicyRedirect' and count(parameter)=5 and parameter[1][@type='com.ts.mobile.sdk.RedirectType'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='org.json.JSONObject'] and parameter[5][@type='java.util.Map&lt;java.lang.String, java.lang.Object&gt;']]"
@@ -1342,11 +1412,13 @@ namespace Com.TS.Mobile.Sdk
             __args [2] = new JValue (native_p2);
             __args [3] = new JValue (p3 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p3).Handle);
             __args [4] = new JValue (native_p4);
-            var __rm = global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.Util.PromiseFuture>(JNIEnv.CallObjectMethod (Handle, id_handlePolicyRedirect_Lcom_ts_mobile_sdk_RedirectType_Ljava_lang_String_Ljava_lang_String_Lorg_json_JSONObject_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_p1);
-            JNIEnv.DeleteLocalRef (native_p2);
-            JNIEnv.DeleteLocalRef (native_p4);
-            return __rm;
+            try {
+                return global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.Util.PromiseFuture>(JNIEnv.CallObjectMethod (Handle, id_handlePolicyRedirect_Lcom_ts_mobile_sdk_RedirectType_Ljava_lang_String_Ljava_lang_String_Lorg_json_JSONObject_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p1);
+                JNIEnv.DeleteLocalRef (native_p2);
+                JNIEnv.DeleteLocalRef (native_p4);
+            }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.ts.mobile.sdk']/interface[@name='UIHandler']/method[@name='handlePolicyRejection' and count(parameter)=6 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='org.json.JSONObject'] and parameter[5][@type='com.ts.mobile.sdk.PolicyAction'] and parameter[6][@type='java.util.Map&lt;java.lang.String, java.lang.Object&gt;']]"
@@ -1365,12 +1437,14 @@ namespace Com.TS.Mobile.Sdk
             __args [3] = new JValue (p3 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p3).Handle);
             __args [4] = new JValue (p4 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p4).Handle);
             __args [5] = new JValue (native_p5);
-            var __rm = global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.Util.PromiseFuture>(JNIEnv.CallObjectMethod (Handle, id_handlePolicyRejection_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lorg_json_JSONObject_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_p0);
-            JNIEnv.DeleteLocalRef (native_p1);
-            JNIEnv.DeleteLocalRef (native_p2);
-            JNIEnv.DeleteLocalRef (native_p5);
-            return __rm;
+            try {
+                return global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.Util.PromiseFuture>(JNIEnv.CallObjectMethod (Handle, id_handlePolicyRejection_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lorg_json_JSONObject_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+                JNIEnv.DeleteLocalRef (native_p1);
+                JNIEnv.DeleteLocalRef (native_p2);
+                JNIEnv.DeleteLocalRef (native_p5);
+            }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.ts.mobile.sdk']/interface[@name='UIHandler']/method[@name='localAuthenticatorInvalidated' and count(parameter)=2 and parameter[1][@type='com.ts.mobile.sdk.AuthenticatorDescription'] and parameter[2][@type='java.util.Map&lt;java.lang.String, java.lang.Object&gt;']]"
@@ -1382,9 +1456,11 @@ namespace Com.TS.Mobile.Sdk
             JValue* __args = stackalloc JValue [2];
             __args [0] = new JValue (description == null ? IntPtr.Zero : ((global::Java.Lang.Object) description).Handle);
             __args [1] = new JValue (native_clientContext);
-            var __rm = global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.Util.PromiseFuture>(JNIEnv.CallObjectMethod (Handle, id_localAuthenticatorInvalidated_Lcom_ts_mobile_sdk_AuthenticatorDescription_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_clientContext);
-            return __rm;
+            try {
+                return global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.Util.PromiseFuture>(JNIEnv.CallObjectMethod (Handle, id_localAuthenticatorInvalidated_Lcom_ts_mobile_sdk_AuthenticatorDescription_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_clientContext);
+            }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.ts.mobile.sdk']/interface[@name='UIHandler']/method[@name='processJsonData' and count(parameter)=3 and parameter[1][@type='org.json.JSONObject'] and parameter[2][@type='com.ts.mobile.sdk.PolicyAction'] and parameter[3][@type='java.util.Map&lt;java.lang.String, java.lang.Object&gt;']]"
@@ -1397,9 +1473,11 @@ namespace Com.TS.Mobile.Sdk
             __args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
             __args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
             __args [2] = new JValue (native_p2);
-            var __rm = global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.Util.PromiseFuture>(JNIEnv.CallObjectMethod (Handle, id_processJsonData_Lorg_json_JSONObject_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_p2);
-            return __rm;
+            try {
+                return global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.Util.PromiseFuture>(JNIEnv.CallObjectMethod (Handle, id_processJsonData_Lorg_json_JSONObject_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p2);
+            }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.ts.mobile.sdk']/interface[@name='UIHandler']/method[@name='selectAuthenticator' and count(parameter)=3 and parameter[1][@type='java.util.List&lt;com.ts.mobile.sdk.AuthenticationOption&gt;'] and parameter[2][@type='com.ts.mobile.sdk.PolicyAction'] and parameter[3][@type='java.util.Map&lt;java.lang.String, java.lang.Object&gt;']]"
@@ -1413,10 +1491,12 @@ namespace Com.TS.Mobile.Sdk
             __args [0] = new JValue (native_options);
             __args [1] = new JValue (actionContext == null ? IntPtr.Zero : ((global::Java.Lang.Object) actionContext).Handle);
             __args [2] = new JValue (native_clientContext);
-            var __rm = global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.Util.PromiseFuture>(JNIEnv.CallObjectMethod (Handle, id_selectAuthenticator_Ljava_util_List_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_options);
-            JNIEnv.DeleteLocalRef (native_clientContext);
-            return __rm;
+            try {
+                return global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.Util.PromiseFuture>(JNIEnv.CallObjectMethod (Handle, id_selectAuthenticator_Ljava_util_List_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_options);
+                JNIEnv.DeleteLocalRef (native_clientContext);
+            }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.ts.mobile.sdk']/interface[@name='UIHandler']/method[@name='selectAuthenticatorFallbackAction' and count(parameter)=5 and parameter[1][@type='java.util.List&lt;com.ts.mobile.sdk.AuthenticatorFallbackAction&gt;'] and parameter[2][@type='com.ts.mobile.sdk.AuthenticatorDescription'] and parameter[3][@type='com.ts.mobile.sdk.UIAuthenticatorSession'] and parameter[4][@type='com.ts.mobile.sdk.PolicyAction'] and parameter[5][@type='java.util.Map&lt;java.lang.String, java.lang.Object&gt;']]"
@@ -1432,10 +1512,12 @@ namespace Com.TS.Mobile.Sdk
             __args [2] = new JValue (session == null ? IntPtr.Zero : ((global::Java.Lang.Object) session).Handle);
             __args [3] = new JValue (actionContext == null ? IntPtr.Zero : ((global::Java.Lang.Object) actionContext).Handle);
             __args [4] = new JValue (native_clientContext);
-            var __rm = global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.Util.PromiseFuture>(JNIEnv.CallObjectMethod (Handle, id_selectAuthenticatorFallbackAction_Ljava_util_List_Lcom_ts_mobile_sdk_AuthenticatorDescription_Lcom_ts_mobile_sdk_UIAuthenticatorSession_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_validOptions);
-            JNIEnv.DeleteLocalRef (native_clientContext);
-            return __rm;
+            try {
+                return global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.Util.PromiseFuture>(JNIEnv.CallObjectMethod (Handle, id_selectAuthenticatorFallbackAction_Ljava_util_List_Lcom_ts_mobile_sdk_AuthenticatorDescription_Lcom_ts_mobile_sdk_UIAuthenticatorSession_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_validOptions);
+                JNIEnv.DeleteLocalRef (native_clientContext);
+            }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.ts.mobile.sdk']/interface[@name='UIHandler']/method[@name='shouldIncludeDisabledAuthenticatorsInMenu' and count(parameter)=2 and parameter[1][@type='com.ts.mobile.sdk.PolicyAction'] and parameter[2][@type='java.util.Map&lt;java.lang.String, java.lang.Object&gt;']]"
@@ -1447,9 +1529,11 @@ namespace Com.TS.Mobile.Sdk
             JValue* __args = stackalloc JValue [2];
             __args [0] = new JValue (actionContext == null ? IntPtr.Zero : ((global::Java.Lang.Object) actionContext).Handle);
             __args [1] = new JValue (native_clientContext);
-            var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Boolean>(JNIEnv.CallObjectMethod (Handle, id_shouldIncludeDisabledAuthenticatorsInMenu_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_clientContext);
-            return __rm;
+            try {
+                return global::Java.Lang.Object.GetObject<global::Java.Lang.Boolean>(JNIEnv.CallObjectMethod (Handle, id_shouldIncludeDisabledAuthenticatorsInMenu_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_clientContext);
+            }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.ts.mobile.sdk']/interface[@name='UIHandler']/method[@name='startActivity' and count(parameter)=4 and parameter[1][@type='android.content.Intent'] and parameter[2][@type='com.ts.mobile.sdk.StartActivityReason'] and parameter[3][@type='com.ts.mobile.sdk.PolicyAction'] and parameter[4][@type='java.util.Map&lt;java.lang.String, java.lang.Object&gt;']]"
@@ -1463,8 +1547,11 @@ namespace Com.TS.Mobile.Sdk
             __args [1] = new JValue (reason == null ? IntPtr.Zero : ((global::Java.Lang.Object) reason).Handle);
             __args [2] = new JValue (actionContext == null ? IntPtr.Zero : ((global::Java.Lang.Object) actionContext).Handle);
             __args [3] = new JValue (native_clientContext);
-            JNIEnv.CallVoidMethod (Handle, id_startActivity_Landroid_content_Intent_Lcom_ts_mobile_sdk_StartActivityReason_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_, __args);
-            JNIEnv.DeleteLocalRef (native_clientContext);
+            try {
+                JNIEnv.CallVoidMethod (Handle, id_startActivity_Landroid_content_Intent_Lcom_ts_mobile_sdk_StartActivityReason_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_, __args);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_clientContext);
+            }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.ts.mobile.sdk']/interface[@name='UIHandler']/method[@name='startActivityIndicator' and count(parameter)=2 and parameter[1][@type='com.ts.mobile.sdk.PolicyAction'] and parameter[2][@type='java.util.Map&lt;java.lang.String, java.lang.Object&gt;']]"
@@ -1476,8 +1563,11 @@ namespace Com.TS.Mobile.Sdk
             JValue* __args = stackalloc JValue [2];
             __args [0] = new JValue (actionContext == null ? IntPtr.Zero : ((global::Java.Lang.Object) actionContext).Handle);
             __args [1] = new JValue (native_clientContext);
-            JNIEnv.CallVoidMethod (Handle, id_startActivityIndicator_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_, __args);
-            JNIEnv.DeleteLocalRef (native_clientContext);
+            try {
+                JNIEnv.CallVoidMethod (Handle, id_startActivityIndicator_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_, __args);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_clientContext);
+            }
         }
 
         static readonly JniPeerMembers _members = new XAPeerMembers ("com/ts/mobile/sdk/UIHandler", typeof (IUIHandlerInvoker));

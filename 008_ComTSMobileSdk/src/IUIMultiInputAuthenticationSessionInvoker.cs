@@ -147,11 +147,14 @@ namespace Com.TS.Mobile.Sdk
             __args [0] = new JValue (stepNumber == null ? IntPtr.Zero : ((global::Java.Lang.Object) stepNumber).Handle);
             __args [1] = new JValue (maxStepNumber == null ? IntPtr.Zero : ((global::Java.Lang.Object) maxStepNumber).Handle);
             __args [2] = new JValue (native_stepDescription);
-            global::Android.Runtime.JNIEnv.CallVoidMethod ( ((global::Java.Lang.Object) this).Handle, id_setInputStep_Ljava_lang_Integer_Ljava_lang_Integer_Lcom_ts_mobile_sdk_MultiInputStepDescription_, __args);
-            // The handle for stepDescription was created for this call, so it is deleted after the
-            // call. The two Integer arguments use the handles their wrappers already own, so
-            // nothing is freed for them.
-            JNIEnv.DeleteLocalRef (native_stepDescription);
+            try {
+                global::Android.Runtime.JNIEnv.CallVoidMethod ( ((global::Java.Lang.Object) this).Handle, id_setInputStep_Ljava_lang_Integer_Ljava_lang_Integer_Lcom_ts_mobile_sdk_MultiInputStepDescription_, __args);
+            } finally {
+                // The handle for stepDescription was created for this call, so it is deleted after the
+                // call. The two Integer arguments use the handles their wrappers already own, so
+                // nothing is freed for them.
+                JNIEnv.DeleteLocalRef (native_stepDescription);
+            }
         }
 
         static global::System.Delegate cb_changeSessionModeToRegistrationAfterExpiration;
@@ -271,10 +274,12 @@ namespace Com.TS.Mobile.Sdk
             __args [2] = new JValue (defaultRecovery == null ? IntPtr.Zero : ((global::Java.Lang.Object) defaultRecovery).Handle);
             // The result is wrapped before the list handle is deleted, so the list reference stays
             // valid for the whole Java call.
-            global::Com.TS.Mobile.Sdk.Util.PromiseFuture __ret = global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.Util.PromiseFuture> (global::Android.Runtime.JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_promiseRecoveryForError_Lcom_ts_mobile_sdk_AuthenticationError_Ljava_util_List_Lcom_ts_mobile_sdk_AuthenticationErrorRecovery_, __args), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
-            // The list handle was created only for this call.
-            JNIEnv.DeleteLocalRef (native_validRecoveries);
-            return __ret;
+            try {
+                return global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.Util.PromiseFuture> (global::Android.Runtime.JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_promiseRecoveryForError_Lcom_ts_mobile_sdk_AuthenticationError_Ljava_util_List_Lcom_ts_mobile_sdk_AuthenticationErrorRecovery_, __args), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+            } finally {
+                // The list handle was created only for this call.
+                JNIEnv.DeleteLocalRef (native_validRecoveries);
+            }
         }
 
         static global::System.Delegate cb_startSession_Lcom_ts_mobile_sdk_AuthenticatorDescription_Lcom_ts_mobile_sdk_AuthenticatorSessionMode_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_;
@@ -313,10 +318,13 @@ namespace Com.TS.Mobile.Sdk
             // Null context objects are passed to Java as null references.
             __args [2] = new JValue (actionContext == null ? IntPtr.Zero : ((global::Java.Lang.Object) actionContext).Handle);
             __args [3] = new JValue (native_clientContext);
-            global::Android.Runtime.JNIEnv.CallVoidMethod ( ((global::Java.Lang.Object) this).Handle, id_startSession_Lcom_ts_mobile_sdk_AuthenticatorDescription_Lcom_ts_mobile_sdk_AuthenticatorSessionMode_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_, __args);
-            // The map handle was created only for this call and is freed once the Java method
-            // returns.
-            JNIEnv.DeleteLocalRef (native_clientContext);
+            try {
+                global::Android.Runtime.JNIEnv.CallVoidMethod ( ((global::Java.Lang.Object) this).Handle, id_startSession_Lcom_ts_mobile_sdk_AuthenticatorDescription_Lcom_ts_mobile_sdk_AuthenticatorSessionMode_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_, __args);
+            } finally {
+                // The map handle was created only for this call and is freed once the Java method
+                // returns.
+                JNIEnv.DeleteLocalRef (native_clientContext);
+            }
         }
 
     }

@@ -152,12 +152,14 @@ namespace Com.TS.Mobile.Sdk
             __args [1] = new JValue (native_text);
             __args [2] = new JValue (native_continueText);
             __args [3] = new JValue (native_cancelText);
-            var __rm = global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.Util.PromiseFuture>(JNIEnv.CallObjectMethod (Handle, id_promptIntroduction_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_title);
-            JNIEnv.DeleteLocalRef (native_text);
-            JNIEnv.DeleteLocalRef (native_continueText);
-            JNIEnv.DeleteLocalRef (native_cancelText);
-            return __rm;
+            try {
+                return global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.Util.PromiseFuture>(JNIEnv.CallObjectMethod (Handle, id_promptIntroduction_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_title);
+                JNIEnv.DeleteLocalRef (native_text);
+                JNIEnv.DeleteLocalRef (native_continueText);
+                JNIEnv.DeleteLocalRef (native_cancelText);
+            }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.ts.mobile.sdk']/interface[@name='UIPromotionSession']/method[@name='setPromotedAuthenticators' and count(parameter)=1 and parameter[1][@type='java.util.List&lt;com.ts.mobile.sdk.AuthenticatorDescription&gt;']]"
@@ -168,9 +170,11 @@ namespace Com.TS.Mobile.Sdk
             IntPtr native_options = global::Android.Runtime.JavaList<global::Com.TS.Mobile.Sdk.IAuthenticatorDescription>.ToLocalJniHandle (options);
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (native_options);
-            var __rm = global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.Util.PromiseFuture>(JNIEnv.CallObjectMethod (Handle, id_setPromotedAuthenticators_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_options);
-            return __rm;
+            try {
+                return global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.Util.PromiseFuture>(JNIEnv.CallObjectMethod (Handle, id_setPromotedAuthenticators_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_options);
+            }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.ts.mobile.sdk']/interface[@name='UIPromotionSession']/method[@name='startSession' and count(parameter)=2 and parameter[1][@type='java.util.Map&lt;java.lang.String, java.lang.Object&gt;'] and parameter[2][@type='com.ts.mobile.sdk.PolicyAction']]"
@@ -182,8 +186,11 @@ namespace Com.TS.Mobile.Sdk
             JValue* __args = stackalloc JValue [2];
             __args [0] = new JValue (native_clientContext);
             __args [1] = new JValue (actionContext == null ? IntPtr.Zero : ((global::Java.Lang.Object) actionContext).Handle);
-            JNIEnv.CallVoidMethod (Handle, id_startSession_Ljava_util_Map_Lcom_ts_mobile_sdk_PolicyAction_, __args);
-            JNIEnv.DeleteLocalRef (native_clientContext);
+            try {
+                JNIEnv.CallVoidMethod (Handle, id_startSession_Ljava_util_Map_Lcom_ts_mobile_sdk_PolicyAction_, __args);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_clientContext);
+            }
         }
 
         static readonly JniPeerMembers _members = new XAPeerMembers ("com/ts/mobile/sdk/UIPromotionSession", typeof (IUIPromotionSessionInvoker));

@@ -164,8 +164,11 @@ namespace Com.TS.Mobile.Sdk
             IntPtr native_p0 = JNIEnv.NewString(p0);
             JValue* __args = stackalloc JValue[1];
             __args [0] = new JValue (native_p0);
-            JNIEnv.CallVoidMethod(((Java.Lang.Object) this).Handle, id_setMessage_Ljava_lang_String_, __args);
-            JNIEnv.DeleteLocalRef(native_p0);
+            try {
+                JNIEnv.CallVoidMethod(((Java.Lang.Object) this).Handle, id_setMessage_Ljava_lang_String_, __args);
+            } finally {
+                JNIEnv.DeleteLocalRef(native_p0);
+            }
         }
 
         static Delegate cb_setTotpCode_Ljava_lang_String_Ljava_lang_Integer_Ljava_lang_Integer_;
@@ -204,8 +207,11 @@ namespace Com.TS.Mobile.Sdk
             // A null count is passed to Java as null rather than zero.
             __args [1] = new JValue (ttlSeconds == null ? IntPtr.Zero : ((Java.Lang.Object) ttlSeconds).Handle);
             __args [2] = new JValue (remainingSeconds == null ? IntPtr.Zero : ((Java.Lang.Object) remainingSeconds).Handle);
-            JNIEnv.CallVoidMethod(((Java.Lang.Object) this).Handle, id_setTotpCode_Ljava_lang_String_Ljava_lang_Integer_Ljava_lang_Integer_, __args);
-            JNIEnv.DeleteLocalRef(native_code);
+            try {
+                JNIEnv.CallVoidMethod(((Java.Lang.Object) this).Handle, id_setTotpCode_Ljava_lang_String_Ljava_lang_Integer_Ljava_lang_Integer_, __args);
+            } finally {
+                JNIEnv.DeleteLocalRef(native_code);
+            }
         }
 
         static Delegate cb_startSession_Lcom_ts_mobile_sdk_TotpGenerationSessionServices_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_;
@@ -242,10 +248,13 @@ namespace Com.TS.Mobile.Sdk
             __args [0] = new JValue (totpGenerationSessionServices == null ? IntPtr.Zero : ((Java.Lang.Object) totpGenerationSessionServices).Handle);
             __args [1] = new JValue (actionContext == null ? IntPtr.Zero : ((Java.Lang.Object) actionContext).Handle);
             __args [2] = new JValue (native_clientContext);
-            JNIEnv.CallVoidMethod(((Java.Lang.Object) this).Handle, id_startSession_Lcom_ts_mobile_sdk_TotpGenerationSessionServices_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_, __args);
-            // This delete balances the ToLocalJniHandle call above. Without it, one local
-            // reference would leak per call.
-            JNIEnv.DeleteLocalRef(native_clientContext);
+            try {
+                JNIEnv.CallVoidMethod(((Java.Lang.Object) this).Handle, id_startSession_Lcom_ts_mobile_sdk_TotpGenerationSessionServices_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_, __args);
+            } finally {
+                // This delete balances the ToLocalJniHandle call above. Without it, one local
+                // reference would leak per call.
+                JNIEnv.DeleteLocalRef(native_clientContext);
+            }
         }
 
     }

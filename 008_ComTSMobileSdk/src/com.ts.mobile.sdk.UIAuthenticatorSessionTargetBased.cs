@@ -133,8 +133,11 @@ namespace Com.TS.Mobile.Sdk
             // stack only for the duration of the call.
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (native_targets);
-            JNIEnv.CallVoidMethod  (Handle, id_setAvailableTargets_Ljava_util_List_, __args);
-            JNIEnv.DeleteLocalRef (native_targets);
+            try {
+                JNIEnv.CallVoidMethod  (Handle, id_setAvailableTargets_Ljava_util_List_, __args);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_targets);
+            }
         }
 
         static Delegate cb_changeSessionModeToRegistrationAfterExpiration;
@@ -255,9 +258,11 @@ namespace Com.TS.Mobile.Sdk
             __args [2] = new JValue (defaultRecovery == null ? IntPtr.Zero : ((global::Java.Lang.Object) defaultRecovery).Handle);
             // The returned object is wrapped before the list reference is deleted, so the result
             // does not depend on that reference.
-            global::Com.TS.Mobile.Sdk.Util.PromiseFuture __ret = global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.Util.PromiseFuture> (JNIEnv.CallObjectMethod  (Handle, id_promiseRecoveryForError_Lcom_ts_mobile_sdk_AuthenticationError_Ljava_util_List_Lcom_ts_mobile_sdk_AuthenticationErrorRecovery_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_validRecoveries);
-            return __ret;
+            try {
+                return global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.Util.PromiseFuture> (JNIEnv.CallObjectMethod  (Handle, id_promiseRecoveryForError_Lcom_ts_mobile_sdk_AuthenticationError_Ljava_util_List_Lcom_ts_mobile_sdk_AuthenticationErrorRecovery_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_validRecoveries);
+            }
         }
 
         static Delegate cb_startSession_Lcom_ts_mobile_sdk_AuthenticatorDescription_Lcom_ts_mobile_sdk_AuthenticatorSessionMode_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_;
@@ -299,8 +304,11 @@ namespace Com.TS.Mobile.Sdk
             __args [1] = new JValue (mode == null ? IntPtr.Zero : ((global::Java.Lang.Object) mode).Handle);
             __args [2] = new JValue (actionContext == null ? IntPtr.Zero : ((global::Java.Lang.Object) actionContext).Handle);
             __args [3] = new JValue (native_clientContext);
-            JNIEnv.CallVoidMethod  (Handle, id_startSession_Lcom_ts_mobile_sdk_AuthenticatorDescription_Lcom_ts_mobile_sdk_AuthenticatorSessionMode_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_, __args);
-            JNIEnv.DeleteLocalRef (native_clientContext);
+            try {
+                JNIEnv.CallVoidMethod  (Handle, id_startSession_Lcom_ts_mobile_sdk_AuthenticatorDescription_Lcom_ts_mobile_sdk_AuthenticatorSessionMode_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_, __args);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_clientContext);
+            }
         }
 
     }

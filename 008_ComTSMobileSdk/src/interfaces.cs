@@ -184,10 +184,12 @@ namespace Com.TS.Mobile.Sdk
             __args [1] = new JValue (native_p1);
             // TransferLocalRef lets GetString free the returned local ref after copying it into a
             // managed string, so no ref is left behind.
-            var __rm = JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_formatString_Ljava_lang_String_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_p0);
-            JNIEnv.DeleteLocalRef (native_p1);
-            return __rm;
+            try {
+                return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_formatString_Ljava_lang_String_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+                JNIEnv.DeleteLocalRef (native_p1);
+            }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.ts.mobile.sdk']/interface[@name='UIContext']/method[@name='getString' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
@@ -198,9 +200,11 @@ namespace Com.TS.Mobile.Sdk
             IntPtr native_p0 = JNIEnv.NewString (p0);
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (native_p0);
-            var __rm = JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getString_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_p0);
-            return __rm;
+            try {
+                return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getString_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.ts.mobile.sdk']/interface[@name='UIContext']/method[@name='getStyle' and count(parameter)=1 and parameter[1][@type='java.util.List&lt;java.lang.String&gt;']]"
@@ -213,9 +217,11 @@ namespace Com.TS.Mobile.Sdk
             __args [0] = new JValue (native_p0);
             // With TransferLocalRef the returned local ref is given to the wrapper, which takes
             // care of it. A Java null result yields null.
-            var __rm = global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.IUIStyle>(JNIEnv.CallObjectMethod (Handle, id_getStyle_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_p0);
-            return __rm;
+            try {
+                return global::Java.Lang.Object.GetObject<global::Com.TS.Mobile.Sdk.IUIStyle>(JNIEnv.CallObjectMethod (Handle, id_getStyle_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
         }
 
         /// <summary>
@@ -367,8 +373,11 @@ namespace Com.TS.Mobile.Sdk
             IntPtr native_devices = global::Android.Runtime.JavaList<global::Com.TS.Mobile.Sdk.IManagedDevice?>.ToLocalJniHandle (devices);
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (native_devices);
-            JNIEnv.CallVoidMethod (Handle, id_setSessionDevicesList_Ljava_util_List_, __args);
-            JNIEnv.DeleteLocalRef (native_devices);
+            try {
+                JNIEnv.CallVoidMethod (Handle, id_setSessionDevicesList_Ljava_util_List_, __args);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_devices);
+            }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.ts.mobile.sdk']/interface[@name='UIDeviceManagementSession']/method[@name='startSession' and count(parameter)=3 and parameter[1][@type='com.ts.mobile.sdk.DeviceManagementSessionServices'] and parameter[2][@type='com.ts.mobile.sdk.PolicyAction'] and parameter[3][@type='java.util.Map&lt;java.lang.String, java.lang.Object&gt;']]"
@@ -385,10 +394,13 @@ namespace Com.TS.Mobile.Sdk
             __args [0] = new JValue (deviceManagementSessionServices == null ? IntPtr.Zero : ((global::Java.Lang.Object) deviceManagementSessionServices).Handle);
             __args [1] = new JValue (actionContext == null ? IntPtr.Zero : ((global::Java.Lang.Object) actionContext).Handle);
             __args [2] = new JValue (native_clientContext);
-            JNIEnv.CallVoidMethod (Handle, id_startSession_Lcom_ts_mobile_sdk_DeviceManagementSessionServices_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_, __args);
-            // Only the ref created by ToLocalJniHandle is released here. The borrowed handles
-            // remain owned by their wrappers.
-            JNIEnv.DeleteLocalRef (native_clientContext);
+            try {
+                JNIEnv.CallVoidMethod (Handle, id_startSession_Lcom_ts_mobile_sdk_DeviceManagementSessionServices_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_, __args);
+            } finally {
+                // Only the ref created by ToLocalJniHandle is released here. The borrowed handles
+                // remain owned by their wrappers.
+                JNIEnv.DeleteLocalRef (native_clientContext);
+            }
         }
 
         static readonly JniPeerMembers _members = new XAPeerMembers ("com/ts/mobile/sdk/UIDeviceManagementSession", typeof (IUIDeviceManagementSessionInvoker));
@@ -598,8 +610,11 @@ namespace Com.TS.Mobile.Sdk
             __args [0] = new JValue (native_clientContext);
             // The policy action is passed as a borrowed handle, with null mapped to IntPtr.Zero.
             __args [1] = new JValue (actionContext == null ? IntPtr.Zero : ((global::Java.Lang.Object) actionContext).Handle);
-            JNIEnv.CallVoidMethod (Handle, id_startSession_Ljava_util_Map_Lcom_ts_mobile_sdk_PolicyAction_, __args);
-            JNIEnv.DeleteLocalRef (native_clientContext);
+            try {
+                JNIEnv.CallVoidMethod (Handle, id_startSession_Ljava_util_Map_Lcom_ts_mobile_sdk_PolicyAction_, __args);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_clientContext);
+            }
         }
 
         static readonly JniPeerMembers _members = new XAPeerMembers ("com/ts/mobile/sdk/UIFormSession", typeof (IUIFormSessionInvoker));
