@@ -111,13 +111,13 @@ namespace Syvaren.Droid
                 if (!SyvarenSDK.Instance.IsBoundForUser(user).BooleanValue())
                 {
                     var result = await SyvarenSDK.Instance.Bind(user, attrsDict, ClientContext);
-                    authenticationResult = (IAuthenticationResult)result.JavaCast<IAuthenticationResult>();
+                    authenticationResult = result.JavaCast<IAuthenticationResult>();
                 }
                 else
                 {
                     var result = await SyvarenSDK.Instance.Authenticate(user, policy, attrsDict, ClientContext);
 
-                    authenticationResult = (IAuthenticationResult)result.JavaCast<IAuthenticationResult>();
+                    authenticationResult = result.JavaCast<IAuthenticationResult>();
                 }
 
                 // Only the token and the device id are carried over to the portable result.
@@ -154,7 +154,7 @@ namespace Syvaren.Droid
                 }
 
                 var result = await SyvarenSDK.Instance.Bind(user, attrsDict, ClientContext);
-                var authenticationResult = (IAuthenticationResult)result.JavaCast<IAuthenticationResult>();
+                var authenticationResult = result.JavaCast<IAuthenticationResult>();
 
                 return SyvarenResponse<SyvarenAuthenticationResult, SyvarenAuthenticationError>
                     .FromResult(authenticationResult.FromNative());
@@ -243,7 +243,7 @@ namespace Syvaren.Droid
                 // first.
                 var result = await SyvarenSDK.Instance.InvokeAnonymousPolicy(policy, attrsDict, ClientContext);
                 var authenticationResult =
-                    (IAuthenticationResult)result.JavaCast<IAuthenticationResult>();
+                    result.JavaCast<IAuthenticationResult>();
 
                 return SyvarenResponse<SyvarenAuthenticationResult, SyvarenAuthenticationError>
                     .FromResult(authenticationResult.FromNative());
@@ -279,7 +279,7 @@ namespace Syvaren.Droid
                 // No user is passed; the SDK runs the policy for the last user who authenticated.
                 var result = await SyvarenSDK.Instance.InvokePolicy(policy, attrsDict, ClientContext);
                 var authenticationResult =
-                    (IAuthenticationResult)result.JavaCast<IAuthenticationResult>();
+                    result.JavaCast<IAuthenticationResult>();
 
                 return SyvarenResponse<SyvarenAuthenticationResult, SyvarenAuthenticationError>
                     .FromResult(authenticationResult.FromNative());
